@@ -18,91 +18,74 @@ namespace GaldaTo
                 "min_on_time_min","min_off_time_min", "temp", "temp", "actual_temp", "stop_temp", "remote","auto_mode"};
 
         /// <summary>
-        /// Each row is a section and key pair. Rows sharing a section, such as on_time1 and
-        /// on_time2, must keep the same key order, since only the section name tells their values
-        /// apart.
+        /// The internal IDs 1-732, one row per setting (ID, name, value), in the order the point
+        /// picker fills them: 28 universal inputs of 7, 12 calculator modes, 22 DOs of 10, 20 AOs
+        /// of 14 and 8 schedules of 3. Row i holds ID i + 1.
         /// </summary>
-        public static string[,] configList =  {{"general", "id"},
-		{"general", "mac"},
-		{"general", "port"},
-		{"time", "day"},
-		{"time", "hour"},
-		{"off_time", "temp_setting"},
-		{"off_time", "low_temp"},
-		{"off_time", "med_temp"},
-		{"off_time", "high_temp"},
-		{"on_time1", "start_time"},
-		{"on_time1", "mode"},
-		{"on_time1", "temp_setting"},
-		{"on_time1", "cycle"},
-		{"on_time2", "start_time"},
-		{"on_time2", "mode"},
-		{"on_time2", "temp_setting"},
-		{"on_time2", "cycle"}
-        };
+        public static string[,] configList = BuildList(732, 1, new string[][] {
+            Block(Global.NUMBER_UI, "UI Min Input {0}", "UI Max Input {0}", "UI Min Value {0}", "UI Max Value {0}", "UI Calib {0}", "UI Type {0}", "UI Channel {0}"),
+            Block(Global.NUMBER_CHANNEL, "Channel Mode {0}"),
+            Block(Global.NUMBER_DO, "DO Override Enable {0}", "DO Override Value {0}", "DO Select Channel {0}", "DO Control Mode {0}", "DO Delay On {0}",
+                "DO Delay Off {0}", "DO Control Enable {0}", "DO Delay Turn {0}", "DO Set Point {0}", "DO Diff Point {0}"),
+            Block(Global.NUMBER_UO, "AO Set Point {0}", "AO P {0}", "AO I {0}", "AO D {0}", "AO T {0}", "AO Min Out {0}", "AO Max Out {0}",
+                "AO Control Mode {0}", "AO Delay On {0}", "AO Delay Off {0}", "AO Control Enable {0}", "AO Override Enable {0}",
+                "AO Override Value {0}", "AO Select Channel {0}"),
+            Block(Global.NUMBER_SCHEDULE, "Schedule 24h Start {0}", "Schedule 24h Stop {0}", "Schedule Turn {0}") });
         /// <summary>
-        /// Each row holds a display name, a source register and a data type. A uint32 spans two
-        /// registers, so runtime_h at register4 is followed next by register6. Registers 17–19 each
-        /// feed several rows with different types.
+        /// The input status IDs 3001-3363 (ID, name): status row i is named as
+        /// Global.inputRegisterList row i + 2.
         /// </summary>
-        public static string[,] statusList ={{"ip", "ddc_ip", "uint32"},
-        {"port", "ddc_port", "uint16" },
-        {"id", "ddc_id", "uint16" },
-        {"mac", "ddc_mac", "mac" },
-        {"com","com","str"},
-	    {"baudrate","baudrate","uint32"},
-        {"local_time", "datetime", "datetime"},
-		{ "mode", "status0", "0x77"},
-		{ "set_temp", "input_register0", "int16"},
-		{"cur_temp", "input_register1", "int16" },
-		{ "outlet_temp", "input_register2", "int16" },
-		{ "max_med_temp_output", "input_register3", "int16" },
-		{ "Max_temp", "maxtemp", "int16" },
-		{ "Min_temp", "mintemp", "int16" },
-		{ "runtime_h", "input_register4", "uint32" },
-		{ "start_count", "input_register6", "uint16" },
-		{ "current", "input_register8", "uint16" },
-		{ "input_voltage", "input_register9", "uint16" },
-		{ "pf", "input_register10", "uint16" }, // effective_factor
-		{ "freq", "input_register11", "uint16" }, // frequency
-		{ "kw", "input_register12", "uint16" }, // active_power
-		{ "vas", "input_register13", "uint16" }, // apparent_power
-		{ "kwh", "input_register14", "uint32" }, // active_electric_energy
-		{ "HCSR04", "HCSR04", "int16" },  
-		{ "cur_time", "input_register20", "sensorstate" },
-		{ "u1_state", "u1_state", "onoff" },
-		{ "u3_state", "u3_state", "onoff" },
-		{ "u4_state", "u4_state", "onoff" },
-		{ "h1_state", "h1_state", "onoff" },
-		{ "h2_state", "h2_state", "onoff" },
-		{ "h3_state", "h3_state", "onoff" },
-		{"u2_state","u2_state","onoff"},
-		{"u2_high","input_register17","onoff"},
-		{"u2_low","input_register18","onoff"},
-		{"lv1","input_register17","int16"},
-		{"lv2","input_register18","int16"},
-		{"lv3","input_register19","int16"},
-		{"hv1","input_register17","int16"},
-		{"hv2","input_register18","int16"},
-		{"hv3","input_register19","int16"},
-		{ "errors", "input_register19", "sensorstate" },
-		{ "remote", "holding_register0", "int16" },
-		{ "auto_mode","holding_register1","int16"}
-    };
+        public static string[,] statusList = BuildStatusList();
         /// <summary>
-        /// Each row maps a point identifier to the threshold kind it holds.
+        /// The remote point IDs 733-2132 (ID, name, value): 200 points of 7 fields.
         /// </summary>
-        public static string[,] pointConfigList = { {"lv_102", "low_voltage"},
-		{"hv_102", "high_voltage"},
-		{"lv_107", "low_voltage"},
-		{"hv_107", "high_voltage"},
-		{"room1_105","low_temp"},
-		{"room1_106","high_temp"},
-		{"room3_109","low_temp"},
-		{"room3_110","high_temp"},
-		{"room4_121","low_temp"},
-		{"room4_122","high_temp"}
-        };
+        public static string[,] pointConfigList = BuildList(1400, 733, new string[][] {
+            Block(Global.NUMBER_POINTS, "Point {0} Address", "Point {0} Remote Reg Type", "Point {0} Reg ID", "Point {0} Data Type",
+                "Point {0} Internal ID", "Point {0} Read/Write", "Point {0} Scale") });
 
+        /// <summary>
+        /// The names of count records of the given fields, record by record ({0} is the record's
+        /// number from 1).
+        /// </summary>
+        static string[] Block(int count, params string[] fields)
+        {
+            string[] names = new string[count * fields.Length];
+            for (int i = 0; i < count; i++)
+            {
+                for (int j = 0; j < fields.Length; j++)
+                {
+                    names[i * fields.Length + j] = string.Format(fields[j], i + 1);
+                }
+            }
+            return names;
+        }
+
+        static string[,] BuildList(int rows, int firstID, string[][] blocks)
+        {
+            string[,] list = new string[rows, 3];
+            int row = 0;
+            foreach (string[] block in blocks)
+            {
+                foreach (string name in block)
+                {
+                    list[row, 0] = (row + firstID).ToString();
+                    list[row, 1] = name;
+                    list[row, 2] = "0";
+                    row++;
+                }
+            }
+            return list;
+        }
+
+        static string[,] BuildStatusList()
+        {
+            string[,] list = new string[363, 2];
+            for (int i = 0; i < 363; i++)
+            {
+                list[i, 0] = (i + 3001).ToString();
+                list[i, 1] = Global.inputRegisterList[i + 2, 1];
+            }
+            return list;
+        }
     }
 }

@@ -1400,7 +1400,7 @@ namespace GaldaTo
             this.BtConnect.TabIndex = 0;
             this.BtConnect.Text = "Connect";
             this.BtConnect.UseVisualStyleBackColor = true;
-            this.BtConnect.Click += new System.EventHandler(this.BtConnect_Click_1);
+            this.BtConnect.Click += new System.EventHandler(this.BtConnect_Click);
 
             this.label77.AutoSize = true;
             this.label77.Location = new System.Drawing.Point(3, 14);

@@ -6,7 +6,6 @@ using System.IO.Ports;
 using System.Windows.Forms;
 using System.Net.Sockets;
 using System.Net.NetworkInformation;
-using M_Polygon;
 
 namespace GaldaTo
 {
@@ -416,33 +415,33 @@ namespace GaldaTo
 
 
             // The input-register table mirrors the layout above, one row per value, and
-            // FieldData.inputVariable is kept identical row for row. The row offsets are running
+            // UnitData.inputVariable is kept identical row for row. The row offsets are running
             // totals: 30, 86, 128, 140 and 165.
             for (i = 0; i < 30; i++)
             {
                 dataInputRegister.Rows[i].Cells[3].Value = Global.PointDataRead[i].ToString();
-                FieldData.inputVariable[i] = Global.PointDataRead[i].ToString();
+                UnitData.inputVariable[i] = Global.PointDataRead[i].ToString();
             }
             // Floats occupy one row each but two words each, so row 30 + i reads words 30 + 2i.
             for (i = 0; i < 56; i++)
             {
                 dataInputRegister.Rows[i + 30].Cells[3].Value = GetFloatValue(i * 2 + 30, Global.PointDataRead);
-                FieldData.inputVariable[i + 30] = GetFloatValue(i * 2 + 30, Global.PointDataRead);
+                UnitData.inputVariable[i + 30] = GetFloatValue(i * 2 + 30, Global.PointDataRead);
             }
             for (i = 0; i < 42; i++)
             {
                 dataInputRegister.Rows[i + 30 + 56].Cells[3].Value = Global.PointDataRead[i + 142].ToString();
-                FieldData.inputVariable[i + 30 + 56] = Global.PointDataRead[i + 142].ToString();
+                UnitData.inputVariable[i + 30 + 56] = Global.PointDataRead[i + 142].ToString();
             }
             for (i = 0; i < 12; i++)
             {
                 dataInputRegister.Rows[i + 30 + 56 + 42].Cells[3].Value = GetFloatValue(i * 2 + 184, Global.PointDataRead);
-                FieldData.inputVariable[i + 30 + 56 + 42] = GetFloatValue(i * 2 + 184, Global.PointDataRead);
+                UnitData.inputVariable[i + 30 + 56 + 42] = GetFloatValue(i * 2 + 184, Global.PointDataRead);
             }
             for (i = 0; i < 25; i++)
             {
                 dataInputRegister.Rows[i + 30 + 56 + 42 + 12].Cells[3].Value = Global.PointDataRead[i + 208].ToString();
-                FieldData.inputVariable[i + 30 + 56 + 42 + 12] = Global.PointDataRead[i + 208].ToString();
+                UnitData.inputVariable[i + 30 + 56 + 42 + 12] = Global.PointDataRead[i + 208].ToString();
             }
 
 
@@ -510,7 +509,7 @@ namespace GaldaTo
                 // Rows 165..364 of the input-register table hold the 200 point status words,
                 // starting at read-array word 233.
                 dataInputRegister.Rows[i + 30 + 56 + 42 + 12 + 25].Cells[3].Value = Global.PointDataRead[i + 233].ToString();
-                FieldData.inputVariable[i + 30 + 56 + 42 + 12 + 25] = Global.PointDataRead[i + 233].ToString();
+                UnitData.inputVariable[i + 30 + 56 + 42 + 12 + 25] = Global.PointDataRead[i + 233].ToString();
             }
 
             // The first 400 holding rows are floats taken from write-array words 0..799. The 7
@@ -518,12 +517,12 @@ namespace GaldaTo
             for (int i = 0; i < 400; i++)
             {
                 dataHoldingRegister.Rows[i].Cells[3].Value = (GetFloatValue(i * 2, Global.PointDataWrite));
-                FieldData.HoldingVariable[i] = (GetFloatValue(i * 2, Global.PointDataWrite));
+                UnitData.HoldingVariable[i] = (GetFloatValue(i * 2, Global.PointDataWrite));
             }
             for (int i = 0; i < 7; i++)
             {
                 dataHoldingRegister.Rows[i + 400].Cells[3].Value = Global.PointDataWrite[i + 800].ToString();
-                FieldData.HoldingVariable[i + 400] = Global.PointDataWrite[i + 800].ToString();
+                UnitData.HoldingVariable[i + 400] = Global.PointDataWrite[i + 800].ToString();
 
             }
 

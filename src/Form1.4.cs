@@ -25,9 +25,64 @@ namespace GaldaTo
         /// </summary>
         byte XMODEM_RWC = Convert.ToByte('C');
 
+        /// <summary>
+        /// Data bytes in one transfer block: the configuration goes as 31 blocks, filling the
+        /// 31744 bytes of Global.ConfigBuffer.
+        /// </summary>
+        const int BUFFER_SIZE = 1024;
+        byte[] save_buffer;
+        int max_block, block_index;
+        /// <summary>
+        /// The remote protocol, as Global.remoteProtocol holds it (the CbRemoteProtocol index).
+        /// </summary>
+        Int32 current_protocol = Global.remoteProtocol;
+        enum ReadOrWriteColumn { Read, Write }
+
         public Form1()
         {
             InitializeComponent();
+        }
+
+        /// <summary>
+        /// Start-up: every combo the configuration is shown through gets its first item, the
+        /// register tables get their rows, and the empty configuration is shown.
+        /// </summary>
+        private void Form1_Load(object sender, EventArgs e)
+        {
+            CbConnectComport.Items.AddRange(SerialPort.GetPortNames());
+            if (CbConnectComport.Items.Count > 0)
+                CbConnectComport.SelectedIndex = 0;
+            CbConnectBaud.SelectedIndex = 0;
+            // The editors' combos first, then the selectors, whose handlers store and show them.
+            foreach (ComboBox combo in new ComboBox[] { CbRemoteBaud, CbPowerON, CbRemoteProtocol, CbUIType, CbUIConnectChannel,
+                CbCalculateFunction, CbRelayOverrideEnable, CbRelayOverrideValue, CbRelayConnectChannel, CbRelayControlMode,
+                CbRelayControlEnable, CbAOControlMode, CbAOControlEnable, CbAOOverrideEnable, CbAOConnectChannel,
+                CbUISelectPin, CbRelaySetDOPin, CbAOSelectPin, CbCalculateChannel, CbScheduleHour, CbScheduleDelay })
+            {
+                combo.SelectedIndex = 0;
+            }
+            for (int i = 0; i < 365; i++)
+            {
+                dataInputRegister.Rows.Add(Global.inputRegisterList[i, 0], Global.inputRegisterList[i, 1], Global.inputRegisterList[i, 2], Global.inputRegisterList[i, 3]);
+            }
+            for (int i = 0; i < 407; i++)
+            {
+                dataHoldingRegister.Rows.Add(Global.holdingRegisterList[i, 0], Global.holdingRegisterList[i, 1], Global.holdingRegisterList[i, 2], Global.holdingRegisterList[i, 3]);
+            }
+            buffer2config();
+            // After buffer2config, which takes Global.protocol from the (empty) buffer.
+            CbConnectProtocol.SelectedIndex = 0;
+        }
+
+        private void CbConnectProtocol_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (CbConnectProtocol.SelectedIndex == 0)
+                Global.protocol = 1;
+        }
+
+        private void BtClearLog_Click(object sender, EventArgs e)
+        {
+            TbGlobalStatus.Text = "";
         }
 
         private void BtConnect_Click(object sender, EventArgs e)
@@ -85,8 +140,91 @@ namespace GaldaTo
                 MessageBox.Show("Please connect device", "Error ");
         }
 
+        private void BtUpgradeFirmware_Click(object sender, EventArgs e)
+        {
+            if (serialPort1.IsOpen)
+            {
+                BtUpgradeFirmware.Text = "Upgrading ...";
+                Global.Need2UpgradeFirmware = true;
+            }
+            else
+                MessageBox.Show("Please connect device", "Error ");
+        }
+
+        private void BtGetPointStatus_Click(object sender, EventArgs e)
+        {
+            if (serialPort1.IsOpen)
+                Global.Need2LoadPointStatus = true;
+            else
+                MessageBox.Show("Please connect device", "Error ");
+        }
+
+        private void BtGetHoldingRegister_Click(object sender, EventArgs e)
+        {
+            BtGetPointStatus_Click(sender, e);
+        }
+
+        /// <summary>
+        /// Asks a new value for the holding register and hands it to the worker. A FLOAT32 goes
+        /// as data type 4 (FloatSwap): its words come back through GetFloatValue as the same number.
+        /// </summary>
+        private void dataHoldingRegister_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex < 0)
+                return;
+            using (Form3 myForm3 = new Form3())
+            {
+                myForm3.Text = "Update Value";
+                myForm3.SelectedValue = float.Parse(dataHoldingRegister.Rows[e.RowIndex].Cells[3].Value.ToString());
+                myForm3.mode = 0;
+                if (myForm3.ShowDialog() == DialogResult.OK)
+                {
+                    Global.ConfigRegType = 3;
+                    Global.ConfigRegID = (ushort)(ushort.Parse(dataHoldingRegister.Rows[e.RowIndex].Cells[0].Value.ToString()) - 1);
+                    Global.ConfigDataType = (ushort)(dataHoldingRegister.Rows[e.RowIndex].Cells[2].Value.ToString() == "FLOAT32" ? 4 : 1);
+                    Global.ConfigResult = myForm3.SelectedValue;
+                    Global.Need2UpdateConfig = true;
+                }
+            }
+        }
+
         private void timer500ms_Tick(object sender, EventArgs e)
         {
+            // Takes up what the worker finished, asks the auto reads again once the last one is
+            // done, and starts the worker whenever it is idle and the port is open.
+            if (Global.UploadConfigComplete)
+            {
+                Global.UploadConfigComplete = false;
+                buffer2config();
+                BtUpload.Text = "Upload From DDC To PC";
+            }
+            if (Global.DownloadConfigComplete)
+            {
+                Global.DownloadConfigComplete = false;
+                BtDownload.Text = "Download From PC To DDC";
+            }
+            if (Global.UpgradeFirmwareComplete)
+            {
+                Global.UpgradeFirmwareComplete = false;
+                BtUpgradeFirmware.Text = "Upgrade Firmware";
+            }
+            if (Global.ReadDataComplete)
+            {
+                Global.ReadDataComplete = false;
+                update_overview_screen();
+            }
+            if (Global.LoadPointStatusComplete)
+            {
+                Global.LoadPointStatusComplete = false;
+                update_point_status();
+            }
+            if (!Global.Need2ReadData && !Global.Need2LoadPointStatus)
+            {
+                Global.Need2ReadData = checkAutoRead.Checked;
+                Global.Need2LoadPointStatus = CheckAutoLoadPoint.Checked || CheckAutoLoadRemote.Checked || CheckPointView.Checked;
+            }
+            if (serialPort1.IsOpen && !backgroundWorker1.IsBusy)
+                backgroundWorker1.RunWorkerAsync();
 
             // Each pending message is appended once and then cleared. Text that is set again
             // before the next tick replaces the earlier text and is never shown.

@@ -511,15 +511,15 @@ namespace GaldaTo
                 {
                     #region Point Status
                     Global.Progress = 0;
-                    //read 200 registers from register 234
+                    //read 200 registers from address 233 ("Remote point status 1" is register 234)
                     for (i = 0; i < 2; i++)
                     {
                         Global.WriteBuffer[0] = Global.device_id;
                         Global.WriteBuffer[1] = 0x04;
                         // Two Modbus function 0x04 reads of 100 input registers each, starting at
-                        // 234 and then at 334. The start address and the count go out high byte
-                        // first.
-                        reg_start = (i) * 100 + 234;
+                        // address 233 and then at 333. The start address and the count go out high
+                        // byte first.
+                        reg_start = (i) * 100 + 233;
                         Global.WriteBuffer[2] = Convert.ToByte(reg_start / 256);
                         Global.WriteBuffer[3] = Convert.ToByte(reg_start % 256);
                         Global.WriteBuffer[4] = 0x00;
@@ -574,8 +574,8 @@ namespace GaldaTo
                                         for (j = 0; j < 100; j++)
                                         {
                                             // Each register is sent high byte first. Values land
-                                            // at PointDataRead[234..433], indexed by register
-                                            // number.
+                                            // at PointDataRead[233..432], indexed by register
+                                            // address.
                                             Global.PointDataRead[j + reg_start] = (UInt16)
                                                 (Global.ReadBuffer[3 + j * 2] * 256 + Convert.ToInt32(Global.ReadBuffer[4 + j * 2]));
                                         }

@@ -5,6 +5,986 @@ namespace GaldaTo
         #region Windows Form Designer generated code
 
         /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// The layout of the pages is split over InitializeComponentPart2 and InitializeComponentPart3.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.backgroundWorker1 = new System.ComponentModel.BackgroundWorker();
+            this.serialPort1 = new System.IO.Ports.SerialPort(this.components);
+            this.BtAutoMac = new System.Windows.Forms.Button();
+            this.BtClearLog = new System.Windows.Forms.Button();
+            this.BtClearPointType = new System.Windows.Forms.Button();
+            this.BtConnect = new System.Windows.Forms.Button();
+            this.BtCopyAO = new System.Windows.Forms.Button();
+            this.BtCopyChannel = new System.Windows.Forms.Button();
+            this.BtCopyRO = new System.Windows.Forms.Button();
+            this.BtCopyUI = new System.Windows.Forms.Button();
+            this.BtDeleteBacnet = new System.Windows.Forms.Button();
+            this.btDeleteFunction = new System.Windows.Forms.Button();
+            this.BtDeleteRemote = new System.Windows.Forms.Button();
+            this.BtDownload = new System.Windows.Forms.Button();
+            this.BtGetHoldingRegister = new System.Windows.Forms.Button();
+            this.BtGetPointStatus = new System.Windows.Forms.Button();
+            this.BtInsertBacnet = new System.Windows.Forms.Button();
+            this.BtInsertFunction = new System.Windows.Forms.Button();
+            this.BtInsertRemote = new System.Windows.Forms.Button();
+            this.BtLoadFile = new System.Windows.Forms.Button();
+            this.BtMoveDownBacnet = new System.Windows.Forms.Button();
+            this.BtMoveDownFunction = new System.Windows.Forms.Button();
+            this.BtMoveDownRemote = new System.Windows.Forms.Button();
+            this.BtMoveUpBacnet = new System.Windows.Forms.Button();
+            this.BtMoveUpFunction = new System.Windows.Forms.Button();
+            this.BtMoveUpRemote = new System.Windows.Forms.Button();
+            this.BtSaveFile = new System.Windows.Forms.Button();
+            this.BtUpdatePoint = new System.Windows.Forms.Button();
+            this.BtUpgradeFirmware = new System.Windows.Forms.Button();
+            this.BtUpload = new System.Windows.Forms.Button();
+            this.Genkey = new System.Windows.Forms.Button();
+            this.CheckAutoLoadPoint = new System.Windows.Forms.CheckBox();
+            this.CheckAutoLoadRemote = new System.Windows.Forms.CheckBox();
+            this.checkAutoRead = new System.Windows.Forms.CheckBox();
+            this.CheckPointView = new System.Windows.Forms.CheckBox();
+            this.CbAOConnectChannel = new System.Windows.Forms.ComboBox();
+            this.CbAOControlEnable = new System.Windows.Forms.ComboBox();
+            this.CbAOControlMode = new System.Windows.Forms.ComboBox();
+            this.CbAOOverrideEnable = new System.Windows.Forms.ComboBox();
+            this.CbAOSelectPin = new System.Windows.Forms.ComboBox();
+            this.CbCalculateChannel = new System.Windows.Forms.ComboBox();
+            this.CbCalculateFunction = new System.Windows.Forms.ComboBox();
+            this.CbConnectBaud = new System.Windows.Forms.ComboBox();
+            this.CbConnectComport = new System.Windows.Forms.ComboBox();
+            this.CbConnectProtocol = new System.Windows.Forms.ComboBox();
+            this.CbPowerON = new System.Windows.Forms.ComboBox();
+            this.CbRelayConnectChannel = new System.Windows.Forms.ComboBox();
+            this.CbRelayControlEnable = new System.Windows.Forms.ComboBox();
+            this.CbRelayControlMode = new System.Windows.Forms.ComboBox();
+            this.CbRelayOverrideEnable = new System.Windows.Forms.ComboBox();
+            this.CbRelayOverrideValue = new System.Windows.Forms.ComboBox();
+            this.CbRelaySetDOPin = new System.Windows.Forms.ComboBox();
+            this.CbRemoteBaud = new System.Windows.Forms.ComboBox();
+            this.CbRemoteProtocol = new System.Windows.Forms.ComboBox();
+            this.CbScheduleDelay = new System.Windows.Forms.ComboBox();
+            this.CbScheduleHour = new System.Windows.Forms.ComboBox();
+            this.CbUIConnectChannel = new System.Windows.Forms.ComboBox();
+            this.CbUISelectPin = new System.Windows.Forms.ComboBox();
+            this.CbUIType = new System.Windows.Forms.ComboBox();
+            this.dataHoldingRegister = new System.Windows.Forms.DataGridView();
+            this.dataInputRegister = new System.Windows.Forms.DataGridView();
+            this.TableBNPoints = new System.Windows.Forms.DataGridView();
+            this.TablePointList = new System.Windows.Forms.DataGridView();
+            this.TableProgram = new System.Windows.Forms.DataGridView();
+            this.ClBNName = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.ClBNNo = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.ClBNPindex = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.ClBNPValue = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.ClBNUnit = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.ClInputID = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.ClInputName = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.ClInputType = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.ClInputValue = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.ClP_Function = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.ClP_No = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.ClP_ParameterA = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.ClP_ParameterB = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.ClP_ParameterC = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.ClP_ParameterD = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.ClRemoteAddress = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.ClRemoteDataType = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.ClRemoteInternalID = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.ClRemoteNo = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.ClRemoteReadWrite = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.ClRemoteRegID = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.ClRemoteRegType = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.ClRemoteScale = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.ClRemoteStatus = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.ClRemoteValue = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.dataGridViewTextBoxColumn1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.dataGridViewTextBoxColumn2 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.dataGridViewTextBoxColumn3 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.dataGridViewTextBoxColumn4 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.GbInput1Status = new System.Windows.Forms.GroupBox();
+            this.GbInput2Status = new System.Windows.Forms.GroupBox();
+            this.GbInput3Status = new System.Windows.Forms.GroupBox();
+            this.GbInput4Status = new System.Windows.Forms.GroupBox();
+            this.GbInput5Status = new System.Windows.Forms.GroupBox();
+            this.GbInput6Status = new System.Windows.Forms.GroupBox();
+            this.GbInput7Status = new System.Windows.Forms.GroupBox();
+            this.GbInput8Status = new System.Windows.Forms.GroupBox();
+            this.GbInput9Status = new System.Windows.Forms.GroupBox();
+            this.GbInput10Status = new System.Windows.Forms.GroupBox();
+            this.GbInput11Status = new System.Windows.Forms.GroupBox();
+            this.GbInput12Status = new System.Windows.Forms.GroupBox();
+            this.groupBox13 = new System.Windows.Forms.GroupBox();
+            this.groupBox14 = new System.Windows.Forms.GroupBox();
+            this.groupBox15 = new System.Windows.Forms.GroupBox();
+            this.groupBox16 = new System.Windows.Forms.GroupBox();
+            this.groupBox17 = new System.Windows.Forms.GroupBox();
+            this.groupBox18 = new System.Windows.Forms.GroupBox();
+            this.groupBox19 = new System.Windows.Forms.GroupBox();
+            this.groupBox20 = new System.Windows.Forms.GroupBox();
+            this.groupBox21 = new System.Windows.Forms.GroupBox();
+            this.groupBox22 = new System.Windows.Forms.GroupBox();
+            this.groupBox23 = new System.Windows.Forms.GroupBox();
+            this.groupBox24 = new System.Windows.Forms.GroupBox();
+            this.groupBox25 = new System.Windows.Forms.GroupBox();
+            this.groupBox26 = new System.Windows.Forms.GroupBox();
+            this.groupBox27 = new System.Windows.Forms.GroupBox();
+            this.groupBox28 = new System.Windows.Forms.GroupBox();
+            this.groupBox29 = new System.Windows.Forms.GroupBox();
+            this.groupBox30 = new System.Windows.Forms.GroupBox();
+            this.groupBox31 = new System.Windows.Forms.GroupBox();
+            this.groupBox32 = new System.Windows.Forms.GroupBox();
+            this.groupBox47 = new System.Windows.Forms.GroupBox();
+            this.groupBox48 = new System.Windows.Forms.GroupBox();
+            this.groupBox49 = new System.Windows.Forms.GroupBox();
+            this.groupBox50 = new System.Windows.Forms.GroupBox();
+            this.groupBox53 = new System.Windows.Forms.GroupBox();
+            this.groupBox54 = new System.Windows.Forms.GroupBox();
+            this.groupBox56 = new System.Windows.Forms.GroupBox();
+            this.groupBox57 = new System.Windows.Forms.GroupBox();
+            this.groupBox58 = new System.Windows.Forms.GroupBox();
+            this.groupBox59 = new System.Windows.Forms.GroupBox();
+            this.groupBox60 = new System.Windows.Forms.GroupBox();
+            this.groupBox61 = new System.Windows.Forms.GroupBox();
+            this.groupBox72 = new System.Windows.Forms.GroupBox();
+            this.groupBox73 = new System.Windows.Forms.GroupBox();
+            this.groupBox74 = new System.Windows.Forms.GroupBox();
+            this.GroupLicense = new System.Windows.Forms.GroupBox();
+            this.label2 = new System.Windows.Forms.Label();
+            this.label3 = new System.Windows.Forms.Label();
+            this.label6 = new System.Windows.Forms.Label();
+            this.label7 = new System.Windows.Forms.Label();
+            this.label8 = new System.Windows.Forms.Label();
+            this.label11 = new System.Windows.Forms.Label();
+            this.label12 = new System.Windows.Forms.Label();
+            this.label13 = new System.Windows.Forms.Label();
+            this.label14 = new System.Windows.Forms.Label();
+            this.label15 = new System.Windows.Forms.Label();
+            this.label17 = new System.Windows.Forms.Label();
+            this.label18 = new System.Windows.Forms.Label();
+            this.label19 = new System.Windows.Forms.Label();
+            this.label20 = new System.Windows.Forms.Label();
+            this.label21 = new System.Windows.Forms.Label();
+            this.label22 = new System.Windows.Forms.Label();
+            this.label23 = new System.Windows.Forms.Label();
+            this.label24 = new System.Windows.Forms.Label();
+            this.label29 = new System.Windows.Forms.Label();
+            this.label30 = new System.Windows.Forms.Label();
+            this.label32 = new System.Windows.Forms.Label();
+            this.label33 = new System.Windows.Forms.Label();
+            this.label36 = new System.Windows.Forms.Label();
+            this.label43 = new System.Windows.Forms.Label();
+            this.label44 = new System.Windows.Forms.Label();
+            this.label45 = new System.Windows.Forms.Label();
+            this.label46 = new System.Windows.Forms.Label();
+            this.label47 = new System.Windows.Forms.Label();
+            this.label48 = new System.Windows.Forms.Label();
+            this.label49 = new System.Windows.Forms.Label();
+            this.label50 = new System.Windows.Forms.Label();
+            this.label51 = new System.Windows.Forms.Label();
+            this.label52 = new System.Windows.Forms.Label();
+            this.label53 = new System.Windows.Forms.Label();
+            this.label54 = new System.Windows.Forms.Label();
+            this.label55 = new System.Windows.Forms.Label();
+            this.label56 = new System.Windows.Forms.Label();
+            this.label57 = new System.Windows.Forms.Label();
+            this.label58 = new System.Windows.Forms.Label();
+            this.label59 = new System.Windows.Forms.Label();
+            this.label60 = new System.Windows.Forms.Label();
+            this.label61 = new System.Windows.Forms.Label();
+            this.label62 = new System.Windows.Forms.Label();
+            this.label63 = new System.Windows.Forms.Label();
+            this.label64 = new System.Windows.Forms.Label();
+            this.label65 = new System.Windows.Forms.Label();
+            this.label66 = new System.Windows.Forms.Label();
+            this.label67 = new System.Windows.Forms.Label();
+            this.label68 = new System.Windows.Forms.Label();
+            this.label69 = new System.Windows.Forms.Label();
+            this.label70 = new System.Windows.Forms.Label();
+            this.label71 = new System.Windows.Forms.Label();
+            this.label72 = new System.Windows.Forms.Label();
+            this.label74 = new System.Windows.Forms.Label();
+            this.label75 = new System.Windows.Forms.Label();
+            this.label76 = new System.Windows.Forms.Label();
+            this.label77 = new System.Windows.Forms.Label();
+            this.label79 = new System.Windows.Forms.Label();
+            this.label91 = new System.Windows.Forms.Label();
+            this.label98 = new System.Windows.Forms.Label();
+            this.label99 = new System.Windows.Forms.Label();
+            this.LbActualUI1 = new System.Windows.Forms.Label();
+            this.LbActualUI2 = new System.Windows.Forms.Label();
+            this.LbActualUI3 = new System.Windows.Forms.Label();
+            this.LbActualUI4 = new System.Windows.Forms.Label();
+            this.LbActualUI5 = new System.Windows.Forms.Label();
+            this.LbActualUI6 = new System.Windows.Forms.Label();
+            this.LbActualUI7 = new System.Windows.Forms.Label();
+            this.LbActualUI8 = new System.Windows.Forms.Label();
+            this.LbActualUI9 = new System.Windows.Forms.Label();
+            this.LbActualUI10 = new System.Windows.Forms.Label();
+            this.LbActualUI11 = new System.Windows.Forms.Label();
+            this.LbActualUI12 = new System.Windows.Forms.Label();
+            this.LbAO01 = new System.Windows.Forms.Label();
+            this.LbAO02 = new System.Windows.Forms.Label();
+            this.LbAO03 = new System.Windows.Forms.Label();
+            this.LbAO04 = new System.Windows.Forms.Label();
+            this.LbCalculateInput1 = new System.Windows.Forms.Label();
+            this.LbCalculateInput2 = new System.Windows.Forms.Label();
+            this.LbCalculateInput3 = new System.Windows.Forms.Label();
+            this.LbCalculateInput4 = new System.Windows.Forms.Label();
+            this.LbCalculateInput5 = new System.Windows.Forms.Label();
+            this.LbCalculateInput6 = new System.Windows.Forms.Label();
+            this.LbCalculateInput7 = new System.Windows.Forms.Label();
+            this.LbCalculateInput8 = new System.Windows.Forms.Label();
+            this.LbCalculateInput9 = new System.Windows.Forms.Label();
+            this.LbCalculateInput10 = new System.Windows.Forms.Label();
+            this.LbDate = new System.Windows.Forms.Label();
+            this.LbFirmware = new System.Windows.Forms.Label();
+            this.LbFwVersion = new System.Windows.Forms.Label();
+            this.LbRawUI1 = new System.Windows.Forms.Label();
+            this.LbRawUI2 = new System.Windows.Forms.Label();
+            this.LbRawUI3 = new System.Windows.Forms.Label();
+            this.LbRawUI4 = new System.Windows.Forms.Label();
+            this.LbRawUI5 = new System.Windows.Forms.Label();
+            this.LbRawUI6 = new System.Windows.Forms.Label();
+            this.LbRawUI7 = new System.Windows.Forms.Label();
+            this.LbRawUI8 = new System.Windows.Forms.Label();
+            this.LbRawUI9 = new System.Windows.Forms.Label();
+            this.LbRawUI10 = new System.Windows.Forms.Label();
+            this.LbRawUI11 = new System.Windows.Forms.Label();
+            this.LbRawUI12 = new System.Windows.Forms.Label();
+            this.LbStatus = new System.Windows.Forms.Label();
+            this.LbStatusOverview = new System.Windows.Forms.Label();
+            this.LbTime = new System.Windows.Forms.Label();
+            this.openFileDialog1 = new System.Windows.Forms.OpenFileDialog();
+            this.PbRelay1 = new System.Windows.Forms.PictureBox();
+            this.PbRelay2 = new System.Windows.Forms.PictureBox();
+            this.PbRelay3 = new System.Windows.Forms.PictureBox();
+            this.PbRelay4 = new System.Windows.Forms.PictureBox();
+            this.PbRelay5 = new System.Windows.Forms.PictureBox();
+            this.PbRelay6 = new System.Windows.Forms.PictureBox();
+            this.PbSchedule1 = new System.Windows.Forms.PictureBox();
+            this.PbSchedule2 = new System.Windows.Forms.PictureBox();
+            this.PbSchedule3 = new System.Windows.Forms.PictureBox();
+            this.PbSchedule4 = new System.Windows.Forms.PictureBox();
+            this.PbSchedule5 = new System.Windows.Forms.PictureBox();
+            this.PbSchedule6 = new System.Windows.Forms.PictureBox();
+            this.PbSchedule7 = new System.Windows.Forms.PictureBox();
+            this.PbSchedule8 = new System.Windows.Forms.PictureBox();
+            this.PbSchedule9 = new System.Windows.Forms.PictureBox();
+            this.PbSchedule10 = new System.Windows.Forms.PictureBox();
+            this.PbSchedule11 = new System.Windows.Forms.PictureBox();
+            this.PbSchedule12 = new System.Windows.Forms.PictureBox();
+            this.progressBar1 = new System.Windows.Forms.ProgressBar();
+            this.saveFileDialog1 = new System.Windows.Forms.SaveFileDialog();
+            this.tabControl1 = new System.Windows.Forms.TabControl();
+            this.TabConfigurator = new System.Windows.Forms.TabPage();
+            this.tabDeviceInfo = new System.Windows.Forms.TabPage();
+            this.TabFunction = new System.Windows.Forms.TabPage();
+            this.tabGeneral = new System.Windows.Forms.TabPage();
+            this.TabOverview = new System.Windows.Forms.TabPage();
+            this.TabRemoteConfig = new System.Windows.Forms.TabPage();
+            this.TbCommunication = new System.Windows.Forms.TabPage();
+            this.TbAODelayOFF = new System.Windows.Forms.TextBox();
+            this.TbAODelayON = new System.Windows.Forms.TextBox();
+            this.TbAODValue = new System.Windows.Forms.TextBox();
+            this.TbAOIValue = new System.Windows.Forms.TextBox();
+            this.TbAOMaxOutput = new System.Windows.Forms.TextBox();
+            this.TbAOMinOutput = new System.Windows.Forms.TextBox();
+            this.TbAOOverrideValue = new System.Windows.Forms.TextBox();
+            this.TbAOPValue = new System.Windows.Forms.TextBox();
+            this.TbAOSetpoint = new System.Windows.Forms.TextBox();
+            this.TbAOTValue = new System.Windows.Forms.TextBox();
+            this.TbApduTimeout = new System.Windows.Forms.TextBox();
+            this.TbBNDescription = new System.Windows.Forms.TextBox();
+            this.TbBNDeviceInstance = new System.Windows.Forms.TextBox();
+            this.TbBNDeviceName = new System.Windows.Forms.TextBox();
+            this.TbBNipNetwork = new System.Windows.Forms.TextBox();
+            this.TbBNLocation = new System.Windows.Forms.TextBox();
+            this.TbBNmstpNetwork = new System.Windows.Forms.TextBox();
+            this.TbCommandNote = new System.Windows.Forms.TextBox();
+            this.TbConfigFile = new System.Windows.Forms.TextBox();
+            this.TbConnectAddress = new System.Windows.Forms.TextBox();
+            this.TbExpireUpdate = new System.Windows.Forms.TextBox();
+            this.TbGateway = new System.Windows.Forms.TextBox();
+            this.TbGlobalStatus = new System.Windows.Forms.TextBox();
+            this.TbIp = new System.Windows.Forms.TextBox();
+            this.TbMacadd = new System.Windows.Forms.TextBox();
+            this.TbNumberOfPoint = new System.Windows.Forms.TextBox();
+            this.TbRelayDelayOFF = new System.Windows.Forms.TextBox();
+            this.TbRelayDelayON = new System.Windows.Forms.TextBox();
+            this.TbRelayDelayTurn = new System.Windows.Forms.TextBox();
+            this.TbRelayDiffValue = new System.Windows.Forms.TextBox();
+            this.TbRelaySetpoint = new System.Windows.Forms.TextBox();
+            this.TbScheduleActiveTime = new System.Windows.Forms.TextBox();
+            this.TbScheduleDelayTime = new System.Windows.Forms.TextBox();
+            this.TbScheduleStartTime = new System.Windows.Forms.TextBox();
+            this.TbSecretKey = new System.Windows.Forms.TextBox();
+            this.TbSourceFile = new System.Windows.Forms.TextBox();
+            this.TbSubnet = new System.Windows.Forms.TextBox();
+            this.TbUICalib = new System.Windows.Forms.TextBox();
+            this.TbUIMaxInput = new System.Windows.Forms.TextBox();
+            this.TbUIMaxReal = new System.Windows.Forms.TextBox();
+            this.TbUIMinInput = new System.Windows.Forms.TextBox();
+            this.TbUIMinReal = new System.Windows.Forms.TextBox();
+            this.timer500ms = new System.Windows.Forms.Timer(this.components);
+            this.tabControl1.SuspendLayout();
+            this.TabOverview.SuspendLayout();
+            this.TabConfigurator.SuspendLayout();
+            this.TabRemoteConfig.SuspendLayout();
+            this.TbCommunication.SuspendLayout();
+            this.TabFunction.SuspendLayout();
+            this.tabGeneral.SuspendLayout();
+            this.tabDeviceInfo.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dataHoldingRegister)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dataInputRegister)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TableBNPoints)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TablePointList)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TableProgram)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // tabControl1
+            // 
+            this.tabControl1.Controls.Add(this.TabOverview);
+            this.tabControl1.Controls.Add(this.TabConfigurator);
+            this.tabControl1.Controls.Add(this.TabRemoteConfig);
+            this.tabControl1.Controls.Add(this.TbCommunication);
+            this.tabControl1.Controls.Add(this.TabFunction);
+            this.tabControl1.Controls.Add(this.tabGeneral);
+            this.tabControl1.Controls.Add(this.tabDeviceInfo);
+            this.tabControl1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tabControl1.Location = new System.Drawing.Point(0, 0);
+            this.tabControl1.Name = "tabControl1";
+            this.tabControl1.SelectedIndex = 0;
+            this.tabControl1.Size = new System.Drawing.Size(1013, 466);
+            this.tabControl1.TabIndex = 0;
+            // 
+            // TabOverview
+            // 
+            this.TabOverview.BackColor = System.Drawing.Color.LightSkyBlue;
+            this.TabOverview.Controls.Add(this.GbInput1Status);
+            this.TabOverview.Controls.Add(this.GbInput2Status);
+            this.TabOverview.Controls.Add(this.GbInput3Status);
+            this.TabOverview.Controls.Add(this.GbInput4Status);
+            this.TabOverview.Controls.Add(this.GbInput5Status);
+            this.TabOverview.Controls.Add(this.GbInput6Status);
+            this.TabOverview.Controls.Add(this.GbInput7Status);
+            this.TabOverview.Controls.Add(this.GbInput8Status);
+            this.TabOverview.Controls.Add(this.GbInput9Status);
+            this.TabOverview.Controls.Add(this.GbInput10Status);
+            this.TabOverview.Controls.Add(this.GbInput11Status);
+            this.TabOverview.Controls.Add(this.GbInput12Status);
+            this.TabOverview.Controls.Add(this.groupBox13);
+            this.TabOverview.Controls.Add(this.groupBox14);
+            this.TabOverview.Controls.Add(this.groupBox15);
+            this.TabOverview.Controls.Add(this.groupBox16);
+            this.TabOverview.Controls.Add(this.groupBox17);
+            this.TabOverview.Controls.Add(this.groupBox18);
+            this.TabOverview.Controls.Add(this.groupBox19);
+            this.TabOverview.Controls.Add(this.groupBox20);
+            this.TabOverview.Controls.Add(this.groupBox21);
+            this.TabOverview.Controls.Add(this.groupBox22);
+            this.TabOverview.Controls.Add(this.groupBox23);
+            this.TabOverview.Controls.Add(this.groupBox24);
+            this.TabOverview.Controls.Add(this.groupBox31);
+            this.TabOverview.Controls.Add(this.groupBox32);
+            this.TabOverview.Location = new System.Drawing.Point(4, 22);
+            this.TabOverview.Name = "TabOverview";
+            this.TabOverview.Size = new System.Drawing.Size(1005, 440);
+            this.TabOverview.TabIndex = 0;
+            this.TabOverview.Text = "Overview";
+            // 
+            // groupBox14
+            // 
+            this.groupBox14.Controls.Add(this.LbCalculateInput2);
+            this.groupBox14.Location = new System.Drawing.Point(496, 77);
+            this.groupBox14.Name = "groupBox14";
+            this.groupBox14.Size = new System.Drawing.Size(186, 51);
+            this.groupBox14.TabIndex = 1;
+            this.groupBox14.TabStop = false;
+            this.groupBox14.Text = "Calculator Value Channel 2";
+            // 
+            // LbCalculateInput2
+            // 
+            this.LbCalculateInput2.AutoSize = true;
+            this.LbCalculateInput2.Location = new System.Drawing.Point(6, 22);
+            this.LbCalculateInput2.Name = "LbCalculateInput2";
+            this.LbCalculateInput2.Size = new System.Drawing.Size(86, 13);
+            this.LbCalculateInput2.TabIndex = 0;
+            this.LbCalculateInput2.Text = "Calculator value:";
+            // 
+            // groupBox15
+            // 
+            this.groupBox15.Controls.Add(this.LbCalculateInput3);
+            this.groupBox15.Location = new System.Drawing.Point(496, 134);
+            this.groupBox15.Name = "groupBox15";
+            this.groupBox15.Size = new System.Drawing.Size(186, 51);
+            this.groupBox15.TabIndex = 1;
+            this.groupBox15.TabStop = false;
+            this.groupBox15.Text = "Calculator Value Channel 3";
+            // 
+            // LbCalculateInput3
+            // 
+            this.LbCalculateInput3.AutoSize = true;
+            this.LbCalculateInput3.Location = new System.Drawing.Point(6, 22);
+            this.LbCalculateInput3.Name = "LbCalculateInput3";
+            this.LbCalculateInput3.Size = new System.Drawing.Size(86, 13);
+            this.LbCalculateInput3.TabIndex = 0;
+            this.LbCalculateInput3.Text = "Calculator value:";
+            // 
+            // groupBox16
+            // 
+            this.groupBox16.Controls.Add(this.LbCalculateInput4);
+            this.groupBox16.Location = new System.Drawing.Point(496, 191);
+            this.groupBox16.Name = "groupBox16";
+            this.groupBox16.Size = new System.Drawing.Size(186, 51);
+            this.groupBox16.TabIndex = 1;
+            this.groupBox16.TabStop = false;
+            this.groupBox16.Text = "Calculator Value Channel 4";
+            // 
+            // LbCalculateInput4
+            // 
+            this.LbCalculateInput4.AutoSize = true;
+            this.LbCalculateInput4.Location = new System.Drawing.Point(6, 22);
+            this.LbCalculateInput4.Name = "LbCalculateInput4";
+            this.LbCalculateInput4.Size = new System.Drawing.Size(86, 13);
+            this.LbCalculateInput4.TabIndex = 0;
+            this.LbCalculateInput4.Text = "Calculator value:";
+            // 
+            // groupBox17
+            // 
+            this.groupBox17.Controls.Add(this.LbCalculateInput5);
+            this.groupBox17.Location = new System.Drawing.Point(496, 248);
+            this.groupBox17.Name = "groupBox17";
+            this.groupBox17.Size = new System.Drawing.Size(186, 51);
+            this.groupBox17.TabIndex = 1;
+            this.groupBox17.TabStop = false;
+            this.groupBox17.Text = "Calculator Value Channel 5";
+            // 
+            // LbCalculateInput5
+            // 
+            this.LbCalculateInput5.AutoSize = true;
+            this.LbCalculateInput5.Location = new System.Drawing.Point(6, 22);
+            this.LbCalculateInput5.Name = "LbCalculateInput5";
+            this.LbCalculateInput5.Size = new System.Drawing.Size(86, 13);
+            this.LbCalculateInput5.TabIndex = 0;
+            this.LbCalculateInput5.Text = "Calculator value:";
+            // 
+            // groupBox18
+            // 
+            this.groupBox18.Controls.Add(this.LbCalculateInput6);
+            this.groupBox18.Location = new System.Drawing.Point(496, 305);
+            this.groupBox18.Name = "groupBox18";
+            this.groupBox18.Size = new System.Drawing.Size(186, 51);
+            this.groupBox18.TabIndex = 1;
+            this.groupBox18.TabStop = false;
+            this.groupBox18.Text = "Calculator Value Channel 6";
+            // 
+            // LbCalculateInput6
+            // 
+            this.LbCalculateInput6.AutoSize = true;
+            this.LbCalculateInput6.Location = new System.Drawing.Point(6, 22);
+            this.LbCalculateInput6.Name = "LbCalculateInput6";
+            this.LbCalculateInput6.Size = new System.Drawing.Size(86, 13);
+            this.LbCalculateInput6.TabIndex = 0;
+            this.LbCalculateInput6.Text = "Calculator value:";
+            // 
+            // groupBox21
+            // 
+            this.groupBox21.Controls.Add(this.LbCalculateInput9);
+            this.groupBox21.Location = new System.Drawing.Point(688, 134);
+            this.groupBox21.Name = "groupBox21";
+            this.groupBox21.Size = new System.Drawing.Size(186, 51);
+            this.groupBox21.TabIndex = 1;
+            this.groupBox21.TabStop = false;
+            this.groupBox21.Text = "Calculator Value Channel 9";
+            // 
+            // groupBox22
+            // 
+            this.groupBox22.Controls.Add(this.LbCalculateInput10);
+            this.groupBox22.Location = new System.Drawing.Point(688, 191);
+            this.groupBox22.Name = "groupBox22";
+            this.groupBox22.Size = new System.Drawing.Size(186, 51);
+            this.groupBox22.TabIndex = 1;
+            this.groupBox22.TabStop = false;
+            this.groupBox22.Text = "Calculator Value Channel 10";
+            // 
+            // LbCalculateInput10
+            // 
+            this.LbCalculateInput10.AutoSize = true;
+            this.LbCalculateInput10.Location = new System.Drawing.Point(6, 22);
+            this.LbCalculateInput10.Name = "LbCalculateInput10";
+            this.LbCalculateInput10.Size = new System.Drawing.Size(86, 13);
+            this.LbCalculateInput10.TabIndex = 0;
+            this.LbCalculateInput10.Text = "Calculator value:";
+            // 
+            // LbCalculateInput9
+            // 
+            this.LbCalculateInput9.AutoSize = true;
+            this.LbCalculateInput9.Location = new System.Drawing.Point(6, 22);
+            // 
+            // groupBox23
+            // 
+            this.groupBox23.Controls.Add(this.PbRelay1);
+            this.groupBox23.Controls.Add(this.PbRelay2);
+            this.groupBox23.Controls.Add(this.PbRelay3);
+            this.groupBox23.Controls.Add(this.PbRelay4);
+            this.groupBox23.Controls.Add(this.PbRelay5);
+            this.groupBox23.Controls.Add(this.PbRelay6);
+            this.groupBox23.Location = new System.Drawing.Point(7, 362);
+            this.groupBox23.Name = "groupBox23";
+            this.groupBox23.Size = new System.Drawing.Size(235, 70);
+            this.groupBox23.TabIndex = 2;
+            this.groupBox23.TabStop = false;
+            this.groupBox23.Text = "Relay Output 1 - 6";
+            // 
+            // PbRelay1
+            // 
+            this.PbRelay1.BackgroundImage = global::GaldaTo.Properties.Resources.ButtonOFF;
+            this.PbRelay1.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.PbRelay1.Location = new System.Drawing.Point(8, 25);
+            this.PbRelay1.Name = "PbRelay1";
+            this.PbRelay1.Size = new System.Drawing.Size(30, 30);
+            this.PbRelay1.TabIndex = 0;
+            this.PbRelay1.TabStop = false;
+            // 
+            // PbRelay2
+            // 
+            this.PbRelay2.BackgroundImage = global::GaldaTo.Properties.Resources.ButtonOFF;
+            this.PbRelay2.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.PbRelay2.Location = new System.Drawing.Point(45, 25);
+            this.PbRelay2.Name = "PbRelay2";
+            this.PbRelay2.Size = new System.Drawing.Size(30, 30);
+            this.PbRelay2.TabIndex = 0;
+            this.PbRelay2.TabStop = false;
+            // 
+            // PbRelay3
+            // 
+            this.PbRelay3.BackgroundImage = global::GaldaTo.Properties.Resources.ButtonOFF;
+            this.PbRelay3.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.PbRelay3.Location = new System.Drawing.Point(82, 25);
+            this.PbRelay3.Name = "PbRelay3";
+            this.PbRelay3.Size = new System.Drawing.Size(30, 30);
+            this.PbRelay3.TabIndex = 0;
+            this.PbRelay3.TabStop = false;
+            // 
+            // PbRelay4
+            // 
+            this.PbRelay4.BackgroundImage = global::GaldaTo.Properties.Resources.ButtonOFF;
+            this.PbRelay4.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.PbRelay4.Location = new System.Drawing.Point(119, 25);
+            this.PbRelay4.Name = "PbRelay4";
+            this.PbRelay4.Size = new System.Drawing.Size(30, 30);
+            this.PbRelay4.TabIndex = 0;
+            this.PbRelay4.TabStop = false;
+            // 
+            // PbRelay5
+            // 
+            this.PbRelay5.BackgroundImage = global::GaldaTo.Properties.Resources.ButtonOFF;
+            this.PbRelay5.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.PbRelay5.Location = new System.Drawing.Point(156, 25);
+            this.PbRelay5.Name = "PbRelay5";
+            this.PbRelay5.Size = new System.Drawing.Size(30, 30);
+            this.PbRelay5.TabIndex = 0;
+            this.PbRelay5.TabStop = false;
+            // 
+            // PbRelay6
+            // 
+            this.PbRelay6.BackgroundImage = global::GaldaTo.Properties.Resources.ButtonOFF;
+            this.PbRelay6.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.PbRelay6.Location = new System.Drawing.Point(193, 25);
+            this.PbRelay6.Name = "PbRelay6";
+            this.PbRelay6.Size = new System.Drawing.Size(30, 30);
+            this.PbRelay6.TabIndex = 0;
+            this.PbRelay6.TabStop = false;
+            // 
+            // groupBox24
+            // 
+            this.groupBox24.Controls.Add(this.PbSchedule1);
+            this.groupBox24.Controls.Add(this.PbSchedule2);
+            this.groupBox24.Controls.Add(this.PbSchedule3);
+            this.groupBox24.Controls.Add(this.PbSchedule4);
+            this.groupBox24.Controls.Add(this.PbSchedule5);
+            this.groupBox24.Controls.Add(this.PbSchedule6);
+            this.groupBox24.Controls.Add(this.PbSchedule7);
+            this.groupBox24.Controls.Add(this.PbSchedule8);
+            this.groupBox24.Controls.Add(this.PbSchedule9);
+            this.groupBox24.Controls.Add(this.PbSchedule10);
+            this.groupBox24.Controls.Add(this.PbSchedule11);
+            this.groupBox24.Controls.Add(this.PbSchedule12);
+            this.groupBox24.Location = new System.Drawing.Point(247, 362);
+            this.groupBox24.Name = "groupBox24";
+            this.groupBox24.Size = new System.Drawing.Size(435, 70);
+            this.groupBox24.TabIndex = 3;
+            this.groupBox24.TabStop = false;
+            this.groupBox24.Text = "Schedule 1 - 12";
+            // 
+            // PbSchedule1
+            // 
+            this.PbSchedule1.BackgroundImage = global::GaldaTo.Properties.Resources.ButtonOFF;
+            this.PbSchedule1.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.PbSchedule1.Location = new System.Drawing.Point(8, 25);
+            this.PbSchedule1.Name = "PbSchedule1";
+            this.PbSchedule1.Size = new System.Drawing.Size(30, 30);
+            this.PbSchedule1.TabIndex = 0;
+            this.PbSchedule1.TabStop = false;
+            // 
+            // PbSchedule2
+            // 
+            this.PbSchedule2.BackgroundImage = global::GaldaTo.Properties.Resources.ButtonOFF;
+            this.PbSchedule2.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.PbSchedule2.Location = new System.Drawing.Point(43, 25);
+            this.PbSchedule2.Name = "PbSchedule2";
+            this.PbSchedule2.Size = new System.Drawing.Size(30, 30);
+            this.PbSchedule2.TabIndex = 0;
+            this.PbSchedule2.TabStop = false;
+            // 
+            // PbSchedule3
+            // 
+            this.PbSchedule3.BackgroundImage = global::GaldaTo.Properties.Resources.ButtonOFF;
+            this.PbSchedule3.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.PbSchedule3.Location = new System.Drawing.Point(78, 25);
+            this.PbSchedule3.Name = "PbSchedule3";
+            this.PbSchedule3.Size = new System.Drawing.Size(30, 30);
+            this.PbSchedule3.TabIndex = 0;
+            this.PbSchedule3.TabStop = false;
+            // 
+            // PbSchedule4
+            // 
+            this.PbSchedule4.BackgroundImage = global::GaldaTo.Properties.Resources.ButtonOFF;
+            this.PbSchedule4.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.PbSchedule4.Location = new System.Drawing.Point(113, 25);
+            this.PbSchedule4.Name = "PbSchedule4";
+            this.PbSchedule4.Size = new System.Drawing.Size(30, 30);
+            this.PbSchedule4.TabIndex = 0;
+            this.PbSchedule4.TabStop = false;
+            // 
+            // PbSchedule5
+            // 
+            this.PbSchedule5.BackgroundImage = global::GaldaTo.Properties.Resources.ButtonOFF;
+            this.PbSchedule5.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.PbSchedule5.Location = new System.Drawing.Point(148, 25);
+            this.PbSchedule5.Name = "PbSchedule5";
+            this.PbSchedule5.Size = new System.Drawing.Size(30, 30);
+            this.PbSchedule5.TabIndex = 0;
+            this.PbSchedule5.TabStop = false;
+            // 
+            // PbSchedule6
+            // 
+            this.PbSchedule6.BackgroundImage = global::GaldaTo.Properties.Resources.ButtonOFF;
+            this.PbSchedule6.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.PbSchedule6.Location = new System.Drawing.Point(183, 25);
+            this.PbSchedule6.Name = "PbSchedule6";
+            this.PbSchedule6.Size = new System.Drawing.Size(30, 30);
+            this.PbSchedule6.TabIndex = 0;
+            this.PbSchedule6.TabStop = false;
+            // 
+            // PbSchedule7
+            // 
+            this.PbSchedule7.BackgroundImage = global::GaldaTo.Properties.Resources.ButtonOFF;
+            this.PbSchedule7.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.PbSchedule7.Location = new System.Drawing.Point(218, 25);
+            this.PbSchedule7.Name = "PbSchedule7";
+            this.PbSchedule7.Size = new System.Drawing.Size(30, 30);
+            this.PbSchedule7.TabIndex = 0;
+            this.PbSchedule7.TabStop = false;
+            // 
+            // PbSchedule8
+            // 
+            this.PbSchedule8.BackgroundImage = global::GaldaTo.Properties.Resources.ButtonOFF;
+            this.PbSchedule8.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.PbSchedule8.Location = new System.Drawing.Point(253, 25);
+            this.PbSchedule8.Name = "PbSchedule8";
+            this.PbSchedule8.Size = new System.Drawing.Size(30, 30);
+            this.PbSchedule8.TabIndex = 0;
+            this.PbSchedule8.TabStop = false;
+            // 
+            // PbSchedule9
+            // 
+            this.PbSchedule9.BackgroundImage = global::GaldaTo.Properties.Resources.ButtonOFF;
+            this.PbSchedule9.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.PbSchedule9.Location = new System.Drawing.Point(288, 25);
+            this.PbSchedule9.Name = "PbSchedule9";
+            this.PbSchedule9.Size = new System.Drawing.Size(30, 30);
+            this.PbSchedule9.TabIndex = 0;
+            this.PbSchedule9.TabStop = false;
+            // 
+            // PbSchedule10
+            // 
+            this.PbSchedule10.BackgroundImage = global::GaldaTo.Properties.Resources.ButtonOFF;
+            this.PbSchedule10.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.PbSchedule10.Location = new System.Drawing.Point(323, 25);
+            this.PbSchedule10.Name = "PbSchedule10";
+            this.PbSchedule10.Size = new System.Drawing.Size(30, 30);
+            this.PbSchedule10.TabIndex = 0;
+            this.PbSchedule10.TabStop = false;
+            // 
+            // PbSchedule11
+            // 
+            this.PbSchedule11.BackgroundImage = global::GaldaTo.Properties.Resources.ButtonOFF;
+            this.PbSchedule11.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.PbSchedule11.Location = new System.Drawing.Point(358, 25);
+            this.PbSchedule11.Name = "PbSchedule11";
+            this.PbSchedule11.Size = new System.Drawing.Size(30, 30);
+            this.PbSchedule11.TabIndex = 0;
+            this.PbSchedule11.TabStop = false;
+            // 
+            // PbSchedule12
+            // 
+            this.PbSchedule12.BackgroundImage = global::GaldaTo.Properties.Resources.ButtonOFF;
+            this.PbSchedule12.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.PbSchedule12.Location = new System.Drawing.Point(393, 25);
+            this.PbSchedule12.Name = "PbSchedule12";
+            this.PbSchedule12.Size = new System.Drawing.Size(30, 30);
+            this.PbSchedule12.TabIndex = 0;
+            this.PbSchedule12.TabStop = false;
+            // 
+            // groupBox31
+            // 
+            this.groupBox31.Controls.Add(this.LbAO01);
+            this.groupBox31.Controls.Add(this.LbAO02);
+            this.groupBox31.Controls.Add(this.LbAO03);
+            this.groupBox31.Controls.Add(this.LbAO04);
+            this.groupBox31.Location = new System.Drawing.Point(688, 248);
+            this.groupBox31.Name = "groupBox31";
+            this.groupBox31.Size = new System.Drawing.Size(186, 108);
+            this.groupBox31.TabIndex = 4;
+            this.groupBox31.TabStop = false;
+            this.groupBox31.Text = "Analog Output";
+            // 
+            // LbAO01
+            // 
+            this.LbAO01.AutoSize = true;
+            this.LbAO01.Location = new System.Drawing.Point(6, 20);
+            this.LbAO01.Name = "LbAO01";
+            this.LbAO01.Size = new System.Drawing.Size(45, 13);
+            this.LbAO01.TabIndex = 0;
+            this.LbAO01.Text = "AO 01=";
+            // 
+            // LbAO02
+            // 
+            this.LbAO02.AutoSize = true;
+            this.LbAO02.Location = new System.Drawing.Point(6, 41);
+            this.LbAO02.Name = "LbAO02";
+            this.LbAO02.Size = new System.Drawing.Size(45, 13);
+            this.LbAO02.TabIndex = 0;
+            this.LbAO02.Text = "AO 02=";
+            // 
+            // LbAO03
+            // 
+            this.LbAO03.AutoSize = true;
+            this.LbAO03.Location = new System.Drawing.Point(6, 62);
+            this.LbAO03.Name = "LbAO03";
+            this.LbAO03.Size = new System.Drawing.Size(45, 13);
+            this.LbAO03.TabIndex = 0;
+            this.LbAO03.Text = "AO 03=";
+            // 
+            // LbAO04
+            // 
+            this.LbAO04.AutoSize = true;
+            this.LbAO04.Location = new System.Drawing.Point(6, 83);
+            this.LbAO04.Name = "LbAO04";
+            this.LbAO04.Size = new System.Drawing.Size(45, 13);
+            this.LbAO04.TabIndex = 0;
+            this.LbAO04.Text = "AO 04=";
+            // 
+            // groupBox32
+            // 
+            this.groupBox32.Controls.Add(this.LbTime);
+            this.groupBox32.Controls.Add(this.LbDate);
+            this.groupBox32.Controls.Add(this.LbFirmware);
+            this.groupBox32.Controls.Add(this.LbStatusOverview);
+            this.groupBox32.Location = new System.Drawing.Point(688, 362);
+            this.groupBox32.Name = "groupBox32";
+            this.groupBox32.Size = new System.Drawing.Size(306, 70);
+            this.groupBox32.TabIndex = 5;
+            this.groupBox32.TabStop = false;
+            this.groupBox32.Text = "Device";
+            // 
+            // LbTime
+            // 
+            this.LbTime.AutoSize = true;
+            this.LbTime.Location = new System.Drawing.Point(6, 22);
+            this.LbTime.Name = "LbTime";
+            this.LbTime.Size = new System.Drawing.Size(64, 13);
+            this.LbTime.TabIndex = 0;
+            this.LbTime.Text = "00 : 00 : 00";
+            // 
+            // LbDate
+            // 
+            this.LbDate.AutoSize = true;
+            this.LbDate.Location = new System.Drawing.Point(6, 45);
+            this.LbDate.Name = "LbDate";
+            this.LbDate.Size = new System.Drawing.Size(64, 13);
+            this.LbDate.TabIndex = 0;
+            this.LbDate.Text = "00 / 00 / 00";
+            // 
+            // LbFirmware
+            // 
+            this.LbFirmware.AutoSize = true;
+            this.LbFirmware.Location = new System.Drawing.Point(120, 22);
+            this.LbFirmware.Name = "LbFirmware";
+            this.LbFirmware.Size = new System.Drawing.Size(52, 13);
+            this.LbFirmware.TabIndex = 0;
+            this.LbFirmware.Text = "Firmware:";
+            // 
+            // LbStatusOverview
+            // 
+            this.LbStatusOverview.AutoSize = true;
+            this.LbStatusOverview.Location = new System.Drawing.Point(120, 45);
+            this.LbStatusOverview.Name = "LbStatusOverview";
+            this.LbStatusOverview.Size = new System.Drawing.Size(25, 13);
+            this.LbStatusOverview.TabIndex = 0;
+            this.LbStatusOverview.Text = "IDE";
+            // 
+            // dataInputRegister
+            // 
+            this.dataInputRegister.AllowUserToAddRows = false;
+            // 
+            // dataHoldingRegister
+            // 
+            this.dataHoldingRegister.AllowUserToAddRows = false;
+            // 
+            // BtUpload
+            // 
+            this.BtUpload.BackColor = System.Drawing.Color.LightGreen;
+            this.BtUpload.Location = new System.Drawing.Point(96, 19);
+            this.BtUpload.Name = "BtUpload";
+            this.BtUpload.Size = new System.Drawing.Size(194, 29);
+            this.BtUpload.TabIndex = 5;
+            this.BtUpload.Text = "Upload From DDC To PC";
+            this.BtUpload.UseVisualStyleBackColor = false;
+            this.BtUpload.Click += new System.EventHandler(this.BtUpload_Click);
+            // 
+            // BtDownload
+            // 
+            this.BtDownload.UseVisualStyleBackColor = false;
+            this.BtDownload.Click += new System.EventHandler(this.BtDownload_Click);
+            // 
+            // groupBox74
+            // 
+            this.groupBox74.Controls.Add(this.TbSourceFile);
+            this.groupBox74.Controls.Add(this.BtUpgradeFirmware);
+            this.groupBox74.Controls.Add(this.LbFwVersion);
+            this.groupBox74.Location = new System.Drawing.Point(9, 225);
+            this.groupBox74.Name = "groupBox74";
+            this.groupBox74.Size = new System.Drawing.Size(532, 55);
+            this.groupBox74.TabIndex = 16;
+            this.groupBox74.TabStop = false;
+            this.groupBox74.Text = "Upgrade firmware";
+            // 
+            // TbSourceFile
+            // 
+            this.TbSourceFile.Location = new System.Drawing.Point(6, 25);
+            this.TbSourceFile.Name = "TbSourceFile";
+            this.TbSourceFile.Size = new System.Drawing.Size(284, 20);
+            this.TbSourceFile.TabIndex = 0;
+            // 
+            // BtUpgradeFirmware
+            // 
+            this.BtUpgradeFirmware.Location = new System.Drawing.Point(296, 20);
+            this.BtUpgradeFirmware.Name = "BtUpgradeFirmware";
+            this.BtUpgradeFirmware.Size = new System.Drawing.Size(112, 29);
+            this.BtUpgradeFirmware.TabIndex = 6;
+            this.BtUpgradeFirmware.Text = "Upgrade Firmware";
+            this.BtUpgradeFirmware.UseVisualStyleBackColor = true;
+            this.BtUpgradeFirmware.Click += new System.EventHandler(this.BtUpgradeFirmware_Click);
+            // 
+            // LbFwVersion
+            // 
+            this.LbFwVersion.AutoSize = true;
+            this.LbFwVersion.Location = new System.Drawing.Point(414, 28);
+            this.LbFwVersion.Name = "LbFwVersion";
+            this.LbFwVersion.Size = new System.Drawing.Size(52, 13);
+            this.LbFwVersion.TabIndex = 0;
+            this.LbFwVersion.Text = "Firmware:";
+            // 
+            // GroupLicense
+            // 
+            this.GroupLicense.Controls.Add(this.TbExpireUpdate);
+            this.GroupLicense.Location = new System.Drawing.Point(9, 286);
+            this.GroupLicense.Name = "GroupLicense";
+            this.GroupLicense.Size = new System.Drawing.Size(532, 55);
+            this.GroupLicense.TabIndex = 15;
+            this.GroupLicense.TabStop = false;
+            this.GroupLicense.Text = "License";
+            // 
+            // TbExpireUpdate
+            // 
+            this.TbExpireUpdate.Location = new System.Drawing.Point(6, 25);
+            this.TbExpireUpdate.Name = "TbExpireUpdate";
+            this.TbExpireUpdate.ReadOnly = true;
+            this.TbExpireUpdate.Size = new System.Drawing.Size(284, 20);
+            this.TbExpireUpdate.TabIndex = 0;
+            // 
+            // progressBar1
+            // 
+            this.TbCommunication.Controls.Add(this.progressBar1);
+            this.progressBar1.Location = new System.Drawing.Point(58, 413);
+            this.progressBar1.Name = "progressBar1";
+            this.progressBar1.Size = new System.Drawing.Size(483, 20);
+            this.progressBar1.TabIndex = 20;
+            // 
+            // timer500ms
+            // 
+            this.timer500ms.Enabled = true;
+            this.timer500ms.Interval = 500;
+            this.timer500ms.Tick += new System.EventHandler(this.timer500ms_Tick);
+            // 
+            // backgroundWorker1
+            // 
+            this.backgroundWorker1.DoWork += new System.ComponentModel.DoWorkEventHandler(this.backgroundWorker1_DoWork);
+            
+            InitializeComponentPart2();
+            InitializeComponentPart3();
+            // 
+            // Form1
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(1013, 466);
+            this.Controls.Add(this.tabControl1);
+            this.Name = "Form1";
+            this.Text = "DDC Configurator";
+            this.Load += new System.EventHandler(this.Form1_Load);
+            ((System.ComponentModel.ISupportInitialize)(this.dataHoldingRegister)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dataInputRegister)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TableBNPoints)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TablePointList)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TableProgram)).EndInit();
+            this.tabControl1.ResumeLayout(false);
+            this.TabOverview.ResumeLayout(false);
+            this.TabConfigurator.ResumeLayout(false);
+            this.TabRemoteConfig.ResumeLayout(false);
+            this.TbCommunication.ResumeLayout(false);
+            this.TabFunction.ResumeLayout(false);
+            this.tabGeneral.ResumeLayout(false);
+            this.tabDeviceInfo.ResumeLayout(false);
+            this.ResumeLayout(false);
+
+        }
+
+        /// <summary>
         /// Required method for Designer support - do not modify
         /// the contents of this method with the code editor.
         /// </summary>
@@ -1663,5 +2643,324 @@ namespace GaldaTo
         }
 
         #endregion
+
+        private System.ComponentModel.BackgroundWorker backgroundWorker1;
+        private System.IO.Ports.SerialPort serialPort1;
+        private System.Windows.Forms.Button BtAutoMac;
+        private System.Windows.Forms.Button BtClearLog;
+        private System.Windows.Forms.Button BtClearPointType;
+        private System.Windows.Forms.Button BtConnect;
+        private System.Windows.Forms.Button BtCopyAO;
+        private System.Windows.Forms.Button BtCopyChannel;
+        private System.Windows.Forms.Button BtCopyRO;
+        private System.Windows.Forms.Button BtCopyUI;
+        private System.Windows.Forms.Button BtDeleteBacnet;
+        private System.Windows.Forms.Button btDeleteFunction;
+        private System.Windows.Forms.Button BtDeleteRemote;
+        private System.Windows.Forms.Button BtDownload;
+        private System.Windows.Forms.Button BtGetHoldingRegister;
+        private System.Windows.Forms.Button BtGetPointStatus;
+        private System.Windows.Forms.Button BtInsertBacnet;
+        private System.Windows.Forms.Button BtInsertFunction;
+        private System.Windows.Forms.Button BtInsertRemote;
+        private System.Windows.Forms.Button BtLoadFile;
+        private System.Windows.Forms.Button BtMoveDownBacnet;
+        private System.Windows.Forms.Button BtMoveDownFunction;
+        private System.Windows.Forms.Button BtMoveDownRemote;
+        private System.Windows.Forms.Button BtMoveUpBacnet;
+        private System.Windows.Forms.Button BtMoveUpFunction;
+        private System.Windows.Forms.Button BtMoveUpRemote;
+        private System.Windows.Forms.Button BtSaveFile;
+        private System.Windows.Forms.Button BtUpdatePoint;
+        private System.Windows.Forms.Button BtUpgradeFirmware;
+        private System.Windows.Forms.Button BtUpload;
+        private System.Windows.Forms.Button Genkey;
+        private System.Windows.Forms.CheckBox CheckAutoLoadPoint;
+        private System.Windows.Forms.CheckBox CheckAutoLoadRemote;
+        private System.Windows.Forms.CheckBox checkAutoRead;
+        private System.Windows.Forms.CheckBox CheckPointView;
+        private System.Windows.Forms.ComboBox CbAOConnectChannel;
+        private System.Windows.Forms.ComboBox CbAOControlEnable;
+        private System.Windows.Forms.ComboBox CbAOControlMode;
+        private System.Windows.Forms.ComboBox CbAOOverrideEnable;
+        private System.Windows.Forms.ComboBox CbAOSelectPin;
+        private System.Windows.Forms.ComboBox CbCalculateChannel;
+        private System.Windows.Forms.ComboBox CbCalculateFunction;
+        private System.Windows.Forms.ComboBox CbConnectBaud;
+        private System.Windows.Forms.ComboBox CbConnectComport;
+        private System.Windows.Forms.ComboBox CbConnectProtocol;
+        private System.Windows.Forms.ComboBox CbPowerON;
+        private System.Windows.Forms.ComboBox CbRelayConnectChannel;
+        private System.Windows.Forms.ComboBox CbRelayControlEnable;
+        private System.Windows.Forms.ComboBox CbRelayControlMode;
+        private System.Windows.Forms.ComboBox CbRelayOverrideEnable;
+        private System.Windows.Forms.ComboBox CbRelayOverrideValue;
+        private System.Windows.Forms.ComboBox CbRelaySetDOPin;
+        private System.Windows.Forms.ComboBox CbRemoteBaud;
+        private System.Windows.Forms.ComboBox CbRemoteProtocol;
+        private System.Windows.Forms.ComboBox CbScheduleDelay;
+        private System.Windows.Forms.ComboBox CbScheduleHour;
+        private System.Windows.Forms.ComboBox CbUIConnectChannel;
+        private System.Windows.Forms.ComboBox CbUISelectPin;
+        private System.Windows.Forms.ComboBox CbUIType;
+        private System.Windows.Forms.DataGridView dataHoldingRegister;
+        private System.Windows.Forms.DataGridView dataInputRegister;
+        private System.Windows.Forms.DataGridView TableBNPoints;
+        private System.Windows.Forms.DataGridView TablePointList;
+        private System.Windows.Forms.DataGridView TableProgram;
+        private System.Windows.Forms.DataGridViewTextBoxColumn ClBNName;
+        private System.Windows.Forms.DataGridViewTextBoxColumn ClBNNo;
+        private System.Windows.Forms.DataGridViewTextBoxColumn ClBNPindex;
+        private System.Windows.Forms.DataGridViewTextBoxColumn ClBNPValue;
+        private System.Windows.Forms.DataGridViewTextBoxColumn ClBNUnit;
+        private System.Windows.Forms.DataGridViewTextBoxColumn ClInputID;
+        private System.Windows.Forms.DataGridViewTextBoxColumn ClInputName;
+        private System.Windows.Forms.DataGridViewTextBoxColumn ClInputType;
+        private System.Windows.Forms.DataGridViewTextBoxColumn ClInputValue;
+        private System.Windows.Forms.DataGridViewTextBoxColumn ClP_Function;
+        private System.Windows.Forms.DataGridViewTextBoxColumn ClP_No;
+        private System.Windows.Forms.DataGridViewTextBoxColumn ClP_ParameterA;
+        private System.Windows.Forms.DataGridViewTextBoxColumn ClP_ParameterB;
+        private System.Windows.Forms.DataGridViewTextBoxColumn ClP_ParameterC;
+        private System.Windows.Forms.DataGridViewTextBoxColumn ClP_ParameterD;
+        private System.Windows.Forms.DataGridViewTextBoxColumn ClRemoteAddress;
+        private System.Windows.Forms.DataGridViewTextBoxColumn ClRemoteDataType;
+        private System.Windows.Forms.DataGridViewTextBoxColumn ClRemoteInternalID;
+        private System.Windows.Forms.DataGridViewTextBoxColumn ClRemoteNo;
+        private System.Windows.Forms.DataGridViewTextBoxColumn ClRemoteReadWrite;
+        private System.Windows.Forms.DataGridViewTextBoxColumn ClRemoteRegID;
+        private System.Windows.Forms.DataGridViewTextBoxColumn ClRemoteRegType;
+        private System.Windows.Forms.DataGridViewTextBoxColumn ClRemoteScale;
+        private System.Windows.Forms.DataGridViewTextBoxColumn ClRemoteStatus;
+        private System.Windows.Forms.DataGridViewTextBoxColumn ClRemoteValue;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn1;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn2;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn3;
+        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn4;
+        private System.Windows.Forms.GroupBox GbInput1Status;
+        private System.Windows.Forms.GroupBox GbInput2Status;
+        private System.Windows.Forms.GroupBox GbInput3Status;
+        private System.Windows.Forms.GroupBox GbInput4Status;
+        private System.Windows.Forms.GroupBox GbInput5Status;
+        private System.Windows.Forms.GroupBox GbInput6Status;
+        private System.Windows.Forms.GroupBox GbInput7Status;
+        private System.Windows.Forms.GroupBox GbInput8Status;
+        private System.Windows.Forms.GroupBox GbInput9Status;
+        private System.Windows.Forms.GroupBox GbInput10Status;
+        private System.Windows.Forms.GroupBox GbInput11Status;
+        private System.Windows.Forms.GroupBox GbInput12Status;
+        private System.Windows.Forms.GroupBox groupBox13;
+        private System.Windows.Forms.GroupBox groupBox14;
+        private System.Windows.Forms.GroupBox groupBox15;
+        private System.Windows.Forms.GroupBox groupBox16;
+        private System.Windows.Forms.GroupBox groupBox17;
+        private System.Windows.Forms.GroupBox groupBox18;
+        private System.Windows.Forms.GroupBox groupBox19;
+        private System.Windows.Forms.GroupBox groupBox20;
+        private System.Windows.Forms.GroupBox groupBox21;
+        private System.Windows.Forms.GroupBox groupBox22;
+        private System.Windows.Forms.GroupBox groupBox23;
+        private System.Windows.Forms.GroupBox groupBox24;
+        private System.Windows.Forms.GroupBox groupBox25;
+        private System.Windows.Forms.GroupBox groupBox26;
+        private System.Windows.Forms.GroupBox groupBox27;
+        private System.Windows.Forms.GroupBox groupBox28;
+        private System.Windows.Forms.GroupBox groupBox29;
+        private System.Windows.Forms.GroupBox groupBox30;
+        private System.Windows.Forms.GroupBox groupBox31;
+        private System.Windows.Forms.GroupBox groupBox32;
+        private System.Windows.Forms.GroupBox groupBox47;
+        private System.Windows.Forms.GroupBox groupBox48;
+        private System.Windows.Forms.GroupBox groupBox49;
+        private System.Windows.Forms.GroupBox groupBox50;
+        private System.Windows.Forms.GroupBox groupBox53;
+        private System.Windows.Forms.GroupBox groupBox54;
+        private System.Windows.Forms.GroupBox groupBox56;
+        private System.Windows.Forms.GroupBox groupBox57;
+        private System.Windows.Forms.GroupBox groupBox58;
+        private System.Windows.Forms.GroupBox groupBox59;
+        private System.Windows.Forms.GroupBox groupBox60;
+        private System.Windows.Forms.GroupBox groupBox61;
+        private System.Windows.Forms.GroupBox groupBox72;
+        private System.Windows.Forms.GroupBox groupBox73;
+        private System.Windows.Forms.GroupBox groupBox74;
+        private System.Windows.Forms.GroupBox GroupLicense;
+        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.Label label3;
+        private System.Windows.Forms.Label label6;
+        private System.Windows.Forms.Label label7;
+        private System.Windows.Forms.Label label8;
+        private System.Windows.Forms.Label label11;
+        private System.Windows.Forms.Label label12;
+        private System.Windows.Forms.Label label13;
+        private System.Windows.Forms.Label label14;
+        private System.Windows.Forms.Label label15;
+        private System.Windows.Forms.Label label17;
+        private System.Windows.Forms.Label label18;
+        private System.Windows.Forms.Label label19;
+        private System.Windows.Forms.Label label20;
+        private System.Windows.Forms.Label label21;
+        private System.Windows.Forms.Label label22;
+        private System.Windows.Forms.Label label23;
+        private System.Windows.Forms.Label label24;
+        private System.Windows.Forms.Label label29;
+        private System.Windows.Forms.Label label30;
+        private System.Windows.Forms.Label label32;
+        private System.Windows.Forms.Label label33;
+        private System.Windows.Forms.Label label36;
+        private System.Windows.Forms.Label label43;
+        private System.Windows.Forms.Label label44;
+        private System.Windows.Forms.Label label45;
+        private System.Windows.Forms.Label label46;
+        private System.Windows.Forms.Label label47;
+        private System.Windows.Forms.Label label48;
+        private System.Windows.Forms.Label label49;
+        private System.Windows.Forms.Label label50;
+        private System.Windows.Forms.Label label51;
+        private System.Windows.Forms.Label label52;
+        private System.Windows.Forms.Label label53;
+        private System.Windows.Forms.Label label54;
+        private System.Windows.Forms.Label label55;
+        private System.Windows.Forms.Label label56;
+        private System.Windows.Forms.Label label57;
+        private System.Windows.Forms.Label label58;
+        private System.Windows.Forms.Label label59;
+        private System.Windows.Forms.Label label60;
+        private System.Windows.Forms.Label label61;
+        private System.Windows.Forms.Label label62;
+        private System.Windows.Forms.Label label63;
+        private System.Windows.Forms.Label label64;
+        private System.Windows.Forms.Label label65;
+        private System.Windows.Forms.Label label66;
+        private System.Windows.Forms.Label label67;
+        private System.Windows.Forms.Label label68;
+        private System.Windows.Forms.Label label69;
+        private System.Windows.Forms.Label label70;
+        private System.Windows.Forms.Label label71;
+        private System.Windows.Forms.Label label72;
+        private System.Windows.Forms.Label label74;
+        private System.Windows.Forms.Label label75;
+        private System.Windows.Forms.Label label76;
+        private System.Windows.Forms.Label label77;
+        private System.Windows.Forms.Label label79;
+        private System.Windows.Forms.Label label91;
+        private System.Windows.Forms.Label label98;
+        private System.Windows.Forms.Label label99;
+        private System.Windows.Forms.Label LbActualUI1;
+        private System.Windows.Forms.Label LbActualUI2;
+        private System.Windows.Forms.Label LbActualUI3;
+        private System.Windows.Forms.Label LbActualUI4;
+        private System.Windows.Forms.Label LbActualUI5;
+        private System.Windows.Forms.Label LbActualUI6;
+        private System.Windows.Forms.Label LbActualUI7;
+        private System.Windows.Forms.Label LbActualUI8;
+        private System.Windows.Forms.Label LbActualUI9;
+        private System.Windows.Forms.Label LbActualUI10;
+        private System.Windows.Forms.Label LbActualUI11;
+        private System.Windows.Forms.Label LbActualUI12;
+        private System.Windows.Forms.Label LbAO01;
+        private System.Windows.Forms.Label LbAO02;
+        private System.Windows.Forms.Label LbAO03;
+        private System.Windows.Forms.Label LbAO04;
+        private System.Windows.Forms.Label LbCalculateInput1;
+        private System.Windows.Forms.Label LbCalculateInput2;
+        private System.Windows.Forms.Label LbCalculateInput3;
+        private System.Windows.Forms.Label LbCalculateInput4;
+        private System.Windows.Forms.Label LbCalculateInput5;
+        private System.Windows.Forms.Label LbCalculateInput6;
+        private System.Windows.Forms.Label LbCalculateInput7;
+        private System.Windows.Forms.Label LbCalculateInput8;
+        private System.Windows.Forms.Label LbCalculateInput9;
+        private System.Windows.Forms.Label LbCalculateInput10;
+        private System.Windows.Forms.Label LbDate;
+        private System.Windows.Forms.Label LbFirmware;
+        private System.Windows.Forms.Label LbFwVersion;
+        private System.Windows.Forms.Label LbRawUI1;
+        private System.Windows.Forms.Label LbRawUI2;
+        private System.Windows.Forms.Label LbRawUI3;
+        private System.Windows.Forms.Label LbRawUI4;
+        private System.Windows.Forms.Label LbRawUI5;
+        private System.Windows.Forms.Label LbRawUI6;
+        private System.Windows.Forms.Label LbRawUI7;
+        private System.Windows.Forms.Label LbRawUI8;
+        private System.Windows.Forms.Label LbRawUI9;
+        private System.Windows.Forms.Label LbRawUI10;
+        private System.Windows.Forms.Label LbRawUI11;
+        private System.Windows.Forms.Label LbRawUI12;
+        private System.Windows.Forms.Label LbStatus;
+        private System.Windows.Forms.Label LbStatusOverview;
+        private System.Windows.Forms.Label LbTime;
+        private System.Windows.Forms.OpenFileDialog openFileDialog1;
+        private System.Windows.Forms.PictureBox PbRelay1;
+        private System.Windows.Forms.PictureBox PbRelay2;
+        private System.Windows.Forms.PictureBox PbRelay3;
+        private System.Windows.Forms.PictureBox PbRelay4;
+        private System.Windows.Forms.PictureBox PbRelay5;
+        private System.Windows.Forms.PictureBox PbRelay6;
+        private System.Windows.Forms.PictureBox PbSchedule1;
+        private System.Windows.Forms.PictureBox PbSchedule2;
+        private System.Windows.Forms.PictureBox PbSchedule3;
+        private System.Windows.Forms.PictureBox PbSchedule4;
+        private System.Windows.Forms.PictureBox PbSchedule5;
+        private System.Windows.Forms.PictureBox PbSchedule6;
+        private System.Windows.Forms.PictureBox PbSchedule7;
+        private System.Windows.Forms.PictureBox PbSchedule8;
+        private System.Windows.Forms.PictureBox PbSchedule9;
+        private System.Windows.Forms.PictureBox PbSchedule10;
+        private System.Windows.Forms.PictureBox PbSchedule11;
+        private System.Windows.Forms.PictureBox PbSchedule12;
+        private System.Windows.Forms.ProgressBar progressBar1;
+        private System.Windows.Forms.SaveFileDialog saveFileDialog1;
+        private System.Windows.Forms.TabControl tabControl1;
+        private System.Windows.Forms.TabPage TabConfigurator;
+        private System.Windows.Forms.TabPage tabDeviceInfo;
+        private System.Windows.Forms.TabPage TabFunction;
+        private System.Windows.Forms.TabPage tabGeneral;
+        private System.Windows.Forms.TabPage TabOverview;
+        private System.Windows.Forms.TabPage TabRemoteConfig;
+        private System.Windows.Forms.TabPage TbCommunication;
+        private System.Windows.Forms.TextBox TbAODelayOFF;
+        private System.Windows.Forms.TextBox TbAODelayON;
+        private System.Windows.Forms.TextBox TbAODValue;
+        private System.Windows.Forms.TextBox TbAOIValue;
+        private System.Windows.Forms.TextBox TbAOMaxOutput;
+        private System.Windows.Forms.TextBox TbAOMinOutput;
+        private System.Windows.Forms.TextBox TbAOOverrideValue;
+        private System.Windows.Forms.TextBox TbAOPValue;
+        private System.Windows.Forms.TextBox TbAOSetpoint;
+        private System.Windows.Forms.TextBox TbAOTValue;
+        private System.Windows.Forms.TextBox TbApduTimeout;
+        private System.Windows.Forms.TextBox TbBNDescription;
+        private System.Windows.Forms.TextBox TbBNDeviceInstance;
+        private System.Windows.Forms.TextBox TbBNDeviceName;
+        private System.Windows.Forms.TextBox TbBNipNetwork;
+        private System.Windows.Forms.TextBox TbBNLocation;
+        private System.Windows.Forms.TextBox TbBNmstpNetwork;
+        private System.Windows.Forms.TextBox TbCommandNote;
+        private System.Windows.Forms.TextBox TbConfigFile;
+        private System.Windows.Forms.TextBox TbConnectAddress;
+        private System.Windows.Forms.TextBox TbExpireUpdate;
+        private System.Windows.Forms.TextBox TbGateway;
+        private System.Windows.Forms.TextBox TbGlobalStatus;
+        private System.Windows.Forms.TextBox TbIp;
+        private System.Windows.Forms.TextBox TbMacadd;
+        private System.Windows.Forms.TextBox TbNumberOfPoint;
+        private System.Windows.Forms.TextBox TbRelayDelayOFF;
+        private System.Windows.Forms.TextBox TbRelayDelayON;
+        private System.Windows.Forms.TextBox TbRelayDelayTurn;
+        private System.Windows.Forms.TextBox TbRelayDiffValue;
+        private System.Windows.Forms.TextBox TbRelaySetpoint;
+        private System.Windows.Forms.TextBox TbScheduleActiveTime;
+        private System.Windows.Forms.TextBox TbScheduleDelayTime;
+        private System.Windows.Forms.TextBox TbScheduleStartTime;
+        private System.Windows.Forms.TextBox TbSecretKey;
+        private System.Windows.Forms.TextBox TbSourceFile;
+        private System.Windows.Forms.TextBox TbSubnet;
+        private System.Windows.Forms.TextBox TbUICalib;
+        private System.Windows.Forms.TextBox TbUIMaxInput;
+        private System.Windows.Forms.TextBox TbUIMaxReal;
+        private System.Windows.Forms.TextBox TbUIMinInput;
+        private System.Windows.Forms.TextBox TbUIMinReal;
+        private System.Windows.Forms.Timer timer500ms;
     }
 }

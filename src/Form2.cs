@@ -113,7 +113,7 @@ namespace GaldaTo
                 MyRow[1] = FieldData.statusList[i, 1];
                 // Status values are offset by two in inputVariable, so status row i shows
                 // inputVariable[i + 2].
-                MyRow[2] = FieldData.inputVariable[i + 2];
+                MyRow[2] = UnitData.inputVariable[i + 2];
                 MyRow[3] = "Read Only";
                 statusData.Rows.Add(MyRow);
             }
@@ -132,7 +132,7 @@ namespace GaldaTo
                 MyRow = new string[4];
                 MyRow[0] = (i + 4001).ToString();
                 MyRow[1] = "AV" + (i + 1).ToString() + ": " + GetStringFromBuffer(15744 + i * 32);
-                MyRow[2] = FieldData.HoldingVariable[i];
+                MyRow[2] = UnitData.HoldingVariable[i];
                 MyRow[3] = "Read/Write";
                 pointData.Rows.Add(MyRow);
             }
@@ -146,7 +146,7 @@ namespace GaldaTo
                 MyRow[0] = (i + 4201).ToString();
                 MyRow[1] = GetStringFromBuffer(22592 + i * 32);
                 MyRow[2] = byte2float(Global.ConfigBuffer, (14720 + i * 4)).ToString();
-                MyRow[3] = FieldData.HoldingVariable[i + 200];
+                MyRow[3] = UnitData.HoldingVariable[i + 200];
                 MyRow[4] = "Read/Write";
                 tempData.Rows.Add(MyRow);
             }
@@ -179,7 +179,7 @@ namespace GaldaTo
                 MyRow = new string[4];
                 MyRow[0] = (i + 4401).ToString();
                 MyRow[1] = Global.holdingRegisterList[400 + i, 1];
-                MyRow[2] = FieldData.HoldingVariable[400 + i];
+                MyRow[2] = UnitData.HoldingVariable[400 + i];
                 MyRow[3] = "Read/Write";
                 systemData.Rows.Add(MyRow);
             }
