@@ -196,8 +196,7 @@ namespace GaldaTo
             }
             else if (internalID >= 733 && internalID <= 2132) //Point config
             {
-                // This scans 1399 rows although the range above spans 1400 IDs.
-                for (int i = 0; i < 1399; i++)
+                for (int i = 0; i < 1400; i++)
                 {
                     if (FieldData.pointConfigList[i, 0] == internalID.ToString())
                     {
