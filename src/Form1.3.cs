@@ -235,15 +235,17 @@ namespace GaldaTo
             // rather than the buffer index. With steps 0 and 2 set and step 1 empty, step 2 shows
             // as row 2.
             TableProgram.Rows.Clear();
+            // The blank edit row, always last.
+            TableProgram.Rows.Add();
             for (int i = 0; i < 1000; i++)
             {
                 if (Global.FunctionCode[i] != 0)
                 {
                     DataGridViewRow nextRow = (DataGridViewRow)TableProgram.Rows[TableProgram.RowCount - 1].Clone();
-                    // The index RowCount - 2 assumes the grid keeps its empty new-row last. The
+                    // The index RowCount - 2 assumes the grid keeps its empty edit row last. The
                     // row just added is therefore second to last, and its number equals RowCount -
                     // 1.
-                    TableProgram.Rows.Add();
+                    TableProgram.Rows.Insert(TableProgram.RowCount - 1, 1);
                     TableProgram.Rows[TableProgram.RowCount - 2].Cells[0].Value = (TableProgram.RowCount - 1).ToString();
                     TableProgram.Rows[TableProgram.RowCount - 2].Cells[1].Value = (GetFunctionFromID(Global.FunctionCode[i]));
                     // For code 27 the operands are shown as plain numbers. For all other codes

@@ -260,14 +260,14 @@ namespace GaldaTo
                         // can end up to ten rows past it.
                         for (int i = 0; i < 11; i++)
                         {
-                            TableProgram.Rows.Add();
-                            // Column 0 holds the 1-based row number. After Add, the moved row is
-                            // at index RowCount-2, so its number is RowCount-1. For example, with
-                            // 5 rows after Add, it is row 4.
+                            TableProgram.Rows.Insert(TableProgram.RowCount - 1, 1);
+                            // Column 0 holds the 1-based row number. After Insert, the moved row
+                            // is at index RowCount-2, so its number is RowCount-1. For example,
+                            // with 5 rows after Insert, it is row 4.
                             TableProgram.Rows[TableProgram.RowCount - 2].Cells[0].Value = (TableProgram.RowCount - 1).ToString();
                             TableProgram.Rows[TableProgram.RowCount - 2].Cells[1].Value = temp;
-                            // Rows.Add appends the new row below the edit row. Copying the edit
-                            // row into it and then clearing the bottom row swaps their roles.
+                            // Rows.Insert puts the new row above the edit row. Copying the edit
+                            // row into it and then clearing the bottom row moves the step up.
                             TableProgram.Rows[TableProgram.RowCount - 2].Cells[2].Value = TableProgram.Rows[TableProgram.RowCount - 1].Cells[2].Value;
                             TableProgram.Rows[TableProgram.RowCount - 2].Cells[3].Value = TableProgram.Rows[TableProgram.RowCount - 1].Cells[3].Value;
                             TableProgram.Rows[TableProgram.RowCount - 2].Cells[4].Value = TableProgram.Rows[TableProgram.RowCount - 1].Cells[4].Value;
@@ -284,7 +284,7 @@ namespace GaldaTo
                         return;
                     }
 
-                    TableProgram.Rows.Add();
+                    TableProgram.Rows.Insert(TableProgram.RowCount - 1, 1);
                     TableProgram.Rows[TableProgram.RowCount - 2].Cells[0].Value = (TableProgram.RowCount - 1).ToString();
                     TableProgram.Rows[TableProgram.RowCount - 2].Cells[1].Value = TableProgram.Rows[TableProgram.RowCount - 1].Cells[1].Value;
                     TableProgram.Rows[TableProgram.RowCount - 2].Cells[2].Value = TableProgram.Rows[TableProgram.RowCount - 1].Cells[2].Value;

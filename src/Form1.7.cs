@@ -11,13 +11,13 @@ namespace GaldaTo
     public partial class Form1 : Form
     {
         /// <summary>
-        /// Swaps a row's cells, all but the number in column 0, with those of the row step away;
-        /// the edit row of a table stays where it is. Returns the moved row's index.
+        /// Swaps a row's cells, all but the number in column 0, with those of the row step away,
+        /// within the first rows of the table. Returns the moved row's index.
         /// </summary>
-        int MoveRow(DataGridView table, int row, int step)
+        int MoveRow(DataGridView table, int rows, int row, int step)
         {
             int other = row + step;
-            if (row < 0 || other < 0 || row >= table.RowCount || other >= table.RowCount || table.Rows[row].IsNewRow || table.Rows[other].IsNewRow)
+            if (row < 0 || other < 0 || row >= rows || other >= rows)
                 return row;
             for (int i = 1; i < table.ColumnCount; i++)
             {
@@ -86,12 +86,12 @@ namespace GaldaTo
 
         private void BtMoveUpRemote_Click(object sender, EventArgs e)
         {
-            pointClickCell[0] = MoveRow(TablePointList, pointClickCell[0], -1);
+            pointClickCell[0] = MoveRow(TablePointList, TablePointList.RowCount, pointClickCell[0], -1);
         }
 
         private void BtMoveDownRemote_Click(object sender, EventArgs e)
         {
-            pointClickCell[0] = MoveRow(TablePointList, pointClickCell[0], 1);
+            pointClickCell[0] = MoveRow(TablePointList, TablePointList.RowCount, pointClickCell[0], 1);
         }
 
         #endregion
@@ -176,13 +176,13 @@ namespace GaldaTo
 
         private void BtMoveUpBacnet_Click(object sender, EventArgs e)
         {
-            MoveRow(TableBNPoints, TableBNPoints.CurrentCellAddress.Y, -1);
+            MoveRow(TableBNPoints, TableBNPoints.RowCount, TableBNPoints.CurrentCellAddress.Y, -1);
             UpdateBacnetRows();
         }
 
         private void BtMoveDownBacnet_Click(object sender, EventArgs e)
         {
-            MoveRow(TableBNPoints, TableBNPoints.CurrentCellAddress.Y, 1);
+            MoveRow(TableBNPoints, TableBNPoints.RowCount, TableBNPoints.CurrentCellAddress.Y, 1);
             UpdateBacnetRows();
         }
 
@@ -200,7 +200,7 @@ namespace GaldaTo
         #region Function program
 
         /// <summary>
-        /// No runs 1..n, the edit row included.
+        /// No runs 1..n, the edit row (always last) included.
         /// </summary>
         void UpdateProgramRows()
         {
@@ -268,7 +268,7 @@ namespace GaldaTo
         private void btDeleteFunction_Click(object sender, EventArgs e)
         {
             int row = TableProgram.CurrentCellAddress.Y;
-            if (row < 0 || TableProgram.Rows[row].IsNewRow)
+            if (row < 0 || row >= TableProgram.RowCount - 1)
                 return;
             TableProgram.Rows.RemoveAt(row);
             UpdateProgramRows();
@@ -276,12 +276,12 @@ namespace GaldaTo
 
         private void BtMoveUpFunction_Click(object sender, EventArgs e)
         {
-            MoveRow(TableProgram, TableProgram.CurrentCellAddress.Y, -1);
+            MoveRow(TableProgram, TableProgram.RowCount - 1, TableProgram.CurrentCellAddress.Y, -1);
         }
 
         private void BtMoveDownFunction_Click(object sender, EventArgs e)
         {
-            MoveRow(TableProgram, TableProgram.CurrentCellAddress.Y, 1);
+            MoveRow(TableProgram, TableProgram.RowCount - 1, TableProgram.CurrentCellAddress.Y, 1);
         }
 
         #endregion

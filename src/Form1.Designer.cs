@@ -857,6 +857,10 @@ namespace GaldaTo
             this.LbStatusOverview.TabIndex = 0;
             this.LbStatusOverview.Text = "IDE";
             // 
+            // TableProgram
+            // 
+            this.TableProgram.AllowUserToAddRows = false;
+            // 
             // dataInputRegister
             // 
             this.dataInputRegister.AllowUserToAddRows = false;
