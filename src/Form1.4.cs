@@ -190,8 +190,26 @@ namespace GaldaTo
 
         private void timer500ms_Tick(object sender, EventArgs e)
         {
+            // Each pending message is appended once and then cleared. Text that is set again
+            // before the next tick replaces the earlier text and is never shown.
+            if (Global.GlobalStatus != "")
+            {
+                TbGlobalStatus.AppendText(Global.GlobalStatus);
+                Global.GlobalStatus = "";
+            }
+
+            // Progress is capped at 100 before it reaches the bar. Values above that are never
+            // written to progressBar1.
+            if (Global.Progress > 100)
+            {
+                Global.Progress = 100;
+            }
+
+            progressBar1.Value = Global.Progress;
+
             // Takes up what the worker finished, asks the auto reads again once the last one is
-            // done, and starts the worker whenever it is idle and the port is open.
+            // done, and starts the worker whenever it is idle and the port is open (after the
+            // messages above are shown: the worker clears Global.GlobalStatus when it starts).
             if (Global.UploadConfigComplete)
             {
                 Global.UploadConfigComplete = false;
@@ -225,23 +243,6 @@ namespace GaldaTo
             }
             if (serialPort1.IsOpen && !backgroundWorker1.IsBusy)
                 backgroundWorker1.RunWorkerAsync();
-
-            // Each pending message is appended once and then cleared. Text that is set again
-            // before the next tick replaces the earlier text and is never shown.
-            if (Global.GlobalStatus != "")
-            {
-                TbGlobalStatus.AppendText(Global.GlobalStatus);
-                Global.GlobalStatus = "";
-            }
-
-            // Progress is capped at 100 before it reaches the bar. Values above that are never
-            // written to progressBar1.
-            if (Global.Progress > 100)
-            {
-                Global.Progress = 100;
-            }
-
-            progressBar1.Value = Global.Progress;
 
             // Below 1000 rows, the last row is the edit row. Once its code column (cell 1) is
             // non-empty, its contents move up into a new row and the bottom row is cleared again.

@@ -7,7 +7,7 @@ cd "$(dirname "$0")/.."
 DDC_DIR=${DDC_DIR:-/tmp/ddc}
 mkdir -p "$DDC_DIR" stubs/bin
 dotnet build src/GaldaTo.csproj -v q -nologo
-gcc -shared -fPIC -o stubs/bin/libptyioctl.so stubs/ptyioctl.c -ldl
+gcc -shared -fPIC -o stubs/bin/libserialline.so stubs/serialline.c -ldl
 socat pty,raw,echo=0,link="$DDC_DIR/pc" pty,raw,echo=0,link="$DDC_DIR/device" &
 SOCAT=$!
 trap 'kill $SOCAT $STANDIN 2>/dev/null' EXIT
@@ -16,4 +16,4 @@ python3 stubs/ddc_standin.py "$DDC_DIR/device" --image "$DDC_DIR/config.bin" \
     --firmware "$DDC_DIR/firmware.bin" --inputs "$DDC_DIR/inputs.txt" &
 STANDIN=$!
 echo "Type $DDC_DIR/pc as the Comport; input register values go in $DDC_DIR/inputs.txt"
-LD_PRELOAD="$PWD/stubs/bin/libptyioctl.so" mono src/bin/Debug/net48/GaldaTo.exe
+LD_PRELOAD="$PWD/stubs/bin/libserialline.so" mono src/bin/Debug/net48/GaldaTo.exe
