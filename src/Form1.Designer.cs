@@ -861,6 +861,17 @@ namespace GaldaTo
             // 
             this.TableProgram.AllowUserToAddRows = false;
             // 
+            // ClP_ParameterA - ClP_ParameterD: filled by double-click (Form2, or Form3 for code 27)
+            // 
+            this.ClP_ParameterA.ReadOnly = true;
+            this.ClP_ParameterB.ReadOnly = true;
+            this.ClP_ParameterC.ReadOnly = true;
+            this.ClP_ParameterD.ReadOnly = true;
+            // 
+            // ClRemoteInternalID: filled by double-click (Form2)
+            // 
+            this.ClRemoteInternalID.ReadOnly = true;
+            // 
             // dataInputRegister
             // 
             this.dataInputRegister.AllowUserToAddRows = false;
