@@ -208,19 +208,20 @@ namespace GaldaTo
         /// </summary>
         private void BtUpdatePoint_Click(object sender, EventArgs e)
         {
-            Global.masterPointCount = Math.Min(ushort.Parse(TbNumberOfPoint.Text), (ushort)Global.NUMBER_POINTS);
+            int count = Math.Min((int)ushort.Parse(TbNumberOfPoint.Text), Global.NUMBER_POINTS);
             current_protocol = CbRemoteProtocol.SelectedIndex;
             Global.remoteProtocol = (byte)current_protocol;
             Global.masterBaudk = (ushort)CbRemoteBaud.SelectedIndex;
             SetRemoteTable(current_protocol);
-            while (TablePointList.RowCount > Global.masterPointCount)
+            while (TablePointList.RowCount > count)
             {
                 TablePointList.Rows.RemoveAt(TablePointList.RowCount - 1);
             }
-            while (TablePointList.RowCount < Global.masterPointCount)
+            while (TablePointList.RowCount < count)
             {
                 TablePointList.Rows.Add(NewRemoteRow());
             }
+            // Global.masterPointCount and TbNumberOfPoint follow the row count.
             UpdateRemoteRows();
         }
 

@@ -177,13 +177,13 @@ namespace GaldaTo
         private void BtMoveUpBacnet_Click(object sender, EventArgs e)
         {
             MoveRow(TableBNPoints, TableBNPoints.RowCount, TableBNPoints.CurrentCellAddress.Y, -1);
-            UpdateBacnetRows();
+            update_bacnet_object_type_in_bacnet_table();
         }
 
         private void BtMoveDownBacnet_Click(object sender, EventArgs e)
         {
             MoveRow(TableBNPoints, TableBNPoints.RowCount, TableBNPoints.CurrentCellAddress.Y, 1);
-            UpdateBacnetRows();
+            update_bacnet_object_type_in_bacnet_table();
         }
 
         private void BtClearPointType_Click(object sender, EventArgs e)
