@@ -137,8 +137,9 @@ namespace GaldaTo
             CbPowerON.SelectedIndex = Global.powerOn;
             CbRemoteProtocol.SelectedIndex = Global.remoteProtocol;
             // Keeps the remote protocol loaded from the device in current_protocol as well as in
-            // the combo.
+            // the combo, and the remote columns are titled for it.
             current_protocol = Global.remoteProtocol;
+            SetRemoteTable(current_protocol);
             TbExpireUpdate.Text = Global.licenseExpire.ToString();
             TbIp.Text = Global.deviceIP[0].ToString() + "." + Global.deviceIP[1].ToString() + "." + Global.deviceIP[2].ToString() + "." + Global.deviceIP[3].ToString();
             TbSubnet.Text = Global.deviceSubnet[0].ToString() + "." + Global.deviceSubnet[1].ToString() + "." + Global.deviceSubnet[2].ToString() + "." + Global.deviceSubnet[3].ToString();
@@ -382,17 +383,6 @@ namespace GaldaTo
             LbAO03.Text = "AO 03= " + Global.PointDataRead[2 + i].ToString();
             LbAO04.Text = "AO 04= " + Global.PointDataRead[3 + i].ToString();
 
-            LbStatusOverview.Text = Global.DisplayStatusOverview;
-            // The colour is chosen by exact text match, so any change to that status string
-            // elsewhere must match here or the label stays yellow.
-            if (LbStatusOverview.Text == "Updating Data ....")
-            {
-                LbStatusOverview.BackColor = Color.Empty;
-            }
-            else
-            {
-                LbStatusOverview.BackColor = Color.Yellow; ;
-            }
             // Words 208..213 hold the device clock. Only the last two digits of the year are
             // shown: 2024 is shown as 24.
             LbTime.Text = Global.PointDataRead[208].ToString("00") + " : " + Global.PointDataRead[209].ToString("00") + " : " + Global.PointDataRead[210].ToString("00");

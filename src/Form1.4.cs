@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.Windows.Forms;
 using System.IO.Ports;
 using System.Threading;
@@ -70,6 +71,8 @@ namespace GaldaTo
                 dataHoldingRegister.Rows.Add(Global.holdingRegisterList[i, 0], Global.holdingRegisterList[i, 1], Global.holdingRegisterList[i, 2], Global.holdingRegisterList[i, 3]);
             }
             buffer2config();
+            // The empty buffer names no device: the reads go to the address the Address box shows.
+            Global.device_id = Convert.ToByte(TbConnectAddress.Text);
             // After buffer2config, which takes Global.protocol from the (empty) buffer.
             CbConnectProtocol.SelectedIndex = 0;
         }
@@ -236,7 +239,23 @@ namespace GaldaTo
                 Global.LoadPointStatusComplete = false;
                 update_point_status();
             }
-            if (!Global.Need2ReadData && !Global.Need2LoadPointStatus)
+            // The Overview's status shows the worker's last word, a failed read as well. The
+            // colour is chosen by exact text match, so any change to that status string
+            // elsewhere must match here or the label stays yellow.
+            if (LbStatusOverview.Text != Global.DisplayStatusOverview)
+            {
+                LbStatusOverview.Text = Global.DisplayStatusOverview;
+                if (LbStatusOverview.Text == "Updating Data ....")
+                {
+                    LbStatusOverview.BackColor = Color.Empty;
+                }
+                else
+                {
+                    LbStatusOverview.BackColor = Color.Yellow; ;
+                }
+            }
+            // A pending register write goes first: the reads are asked again on the tick after it.
+            if (!Global.Need2ReadData && !Global.Need2LoadPointStatus && !Global.Need2UpdateConfig)
             {
                 Global.Need2ReadData = checkAutoRead.Checked;
                 Global.Need2LoadPointStatus = CheckAutoLoadPoint.Checked || CheckAutoLoadRemote.Checked || CheckPointView.Checked;

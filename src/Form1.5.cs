@@ -260,6 +260,12 @@ namespace GaldaTo
                             MessageBox.Show(ex1.ToString());
                         }
                     }
+                    else
+                    {
+                        Global.GlobalStatus += "File not found: " + TbSourceFile.Text + "\r\n";
+                        Global.UpgradeFirmwareComplete = true;
+                        Global.Need2UpgradeFirmware = false;
+                    }
                     #endregion Firmware
                 }
                 else if (Global.Need2DownloadConfig == true)

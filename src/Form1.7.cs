@@ -134,6 +134,9 @@ namespace GaldaTo
                     myForm3.mode = 0;
                     if (myForm3.ShowDialog() == DialogResult.OK)
                     {
+                        // The double-click left the cell in edit mode: the editor's old text
+                        // would come back over the value given.
+                        TableBNPoints.EndEdit();
                         TableBNPoints.Rows[e.RowIndex].Cells[3].Value = ((ushort)myForm3.SelectedValue).ToString();
                         TableBNPoints_CellLeave(sender, e);
                     }

@@ -234,6 +234,7 @@ namespace GaldaTo
             this.pointData.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.pointData.Size = new System.Drawing.Size(744, 334);
             this.pointData.TabIndex = 2;
+            this.pointData.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.pointData_CellDoubleClick);
             this.pointData.CellEnter += new System.Windows.Forms.DataGridViewCellEventHandler(this.pointData_CellEnter);
             // 
             // dataGridViewTextBoxColumn1

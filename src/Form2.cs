@@ -273,7 +273,9 @@ namespace GaldaTo
                     if (myForm3.ShowDialog() == DialogResult.OK)
                     {
                         // The grid cell shows a "T<n>: " prefix, but only the bare text goes into
-                        // the buffer below.
+                        // the buffer below. Edit mode, left by the double-click, ends first, or
+                        // the editor's text comes back over the new name.
+                        tempData.EndEdit();
                         tempData.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = "T" + (e.RowIndex + 1).ToString() + ": " + myForm3.SelectedText;
                         SetStringToBuffer(22592 + e.RowIndex * 32, myForm3.SelectedText);
                     }

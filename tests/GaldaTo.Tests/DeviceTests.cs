@@ -163,6 +163,19 @@ namespace GaldaTo.Tests
         }
 
         [Fact]
+        public void MissingFirmwareFileEndsTheRequest()
+        {
+            using (Form1 form = Connect())
+            {
+                Ui.Type(form, "TbSourceFile", Path.Combine(standIn.Dir, "missing.bin"));
+                Transfer(form, "BtUpgradeFirmware", 10);
+                Assert.Contains("missing.bin", Ui.Text(form, "TbGlobalStatus"));
+                Transfer(form, "BtUpload", 30);
+                Assert.Contains("Read completed!", Ui.Text(form, "TbGlobalStatus"));
+            }
+        }
+
+        [Fact]
         public void AutoReadShowsTheLiveValues()
         {
             ushort[] raw = Words(12.5f), actual = Words(25.75f);
@@ -223,6 +236,20 @@ namespace GaldaTo.Tests
                 Ui.Pump(() => "21.50".Equals(holding.Rows[1].Cells[3].Value), 30);
                 Assert.Equal("7", holding.Rows[400].Cells[3].Value);
                 Assert.Equal("21.50", Ui.Get<DataGridView>(form, "TableBNPoints").Rows[1].Cells[4].Value);
+            }
+        }
+
+        [Fact]
+        public void HoldingRegisterWriteGoesOutBetweenAutoReads()
+        {
+            using (Form1 form = Connect())
+            {
+                DataGridView holding = Ui.Get<DataGridView>(form, "dataHoldingRegister");
+                Ui.Get<CheckBox>(form, "CheckAutoLoadPoint").Checked = true;
+                Ui.Pump(() => Global.Need2LoadPointStatus, 5);
+                Ui.Answer<Form3>(dialog => Ui.Type(dialog, "TbValue", "21.5"));
+                Ui.Call(form, "dataHoldingRegister_CellDoubleClick", holding, Ui.Cell(3, 2));
+                Ui.Pump(() => "21.50".Equals(holding.Rows[2].Cells[3].Value), 30);
             }
         }
     }
