@@ -232,11 +232,12 @@ namespace GaldaTo
             return (Encoding.UTF8.GetString(Global.ConfigBuffer, BufferIndex, 30));
         }
         /// <summary>
-        /// Encodes at most 30 characters of strInput, starting at BufferIndex. Bytes after the
-        /// encoded text are not touched.
+        /// Clears the 30 bytes at BufferIndex, then encodes at most 30 characters of strInput
+        /// there.
         /// </summary>
         void SetStringToBuffer(int BufferIndex, string strInput)
         {
+            Array.Clear(Global.ConfigBuffer, BufferIndex, 30);
             if (strInput.Length < 30)
                 Encoding.UTF8.GetBytes(strInput, 0, strInput.Length, Global.ConfigBuffer, BufferIndex);
             else

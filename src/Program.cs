@@ -13,6 +13,7 @@ namespace GaldaTo
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+            Application.ThreadException += (sender, e) => MessageBox.Show(e.Exception.ToString());
             Application.Run(new Form1());
         }
     }

@@ -8,7 +8,9 @@ sends and nothing more:
 - configuration to the device: blocks of SOH, n, ~n, 1024 data bytes, CRC-16 (high, low), each
   answered by ACK, or NAK when the CRC or header is wrong; at EOT the image is written to --image;
 - configuration from the device: each request SOH, n, ~n is answered by SOH, n, ~n, block n of
-  the image in --image (zeros where the file is short or missing) and its CRC; EOT gets ACK;
+  the image in --image (zeros where the file is short; while it does not exist yet, an image
+  of zeros naming --address at byte 0x04 and Modbus 485 (1) at byte 0x05) and its CRC; EOT
+  gets ACK;
 - firmware to the device: blocks as above, written to --firmware at EOT;
 - Modbus RTU at --address: 0x04 reads input registers from the text file --inputs (one
   "address value" pair a line, 0-based addresses, read again on every request; registers it does
@@ -66,6 +68,8 @@ class Device:
         if os.path.exists(self.args.image):
             with open(self.args.image, "rb") as f:
                 image = f.read(IMAGE_SIZE)
+        else:
+            image = bytes(4) + bytes([self.args.address, 1])
         return image + bytes(IMAGE_SIZE - len(image))
 
     def handle(self, data):

@@ -48,6 +48,9 @@ namespace GaldaTo.Tests
                 Ui.Call(picker, "tempData_CellDoubleClick", temp, Ui.Cell(2, 0));
                 Assert.Equal(12.5f, BitConverter.ToSingle(Global.ConfigBuffer, 14720));
                 Assert.Equal("4201 - Boiler", ((string)Ui.Call(form, "GetStringFromID", (ushort)4201)).TrimEnd('\0'));
+                temp.Rows[0].Cells[1].Value = "AB";
+                Ui.Call(picker, "tempData_CellLeave", temp, Ui.Cell(1, 0));
+                Assert.Equal("4201 - AB", ((string)Ui.Call(form, "GetStringFromID", (ushort)4201)).TrimEnd('\0'));
             }
         }
 
