@@ -28,10 +28,10 @@ namespace GaldaTo
             Global.baudk = (ushort)(int.Parse(CbConnectBaud.Text) / 1000);			//k unit 
             // Convert.ToByte limits the address to 0–255; a larger value throws OverflowException.
             Global.device_id = Convert.ToByte(TbConnectAddress.Text);
-            // Only index 0 sets the protocol; any other selection leaves Global.protocol at the
-            // value it already had.
-            if (CbConnectProtocol.SelectedIndex == 0)
-                Global.protocol = 1;
+            // The protocol is the list index plus one: Modbus 485 is 1, Modbus TCP 2. Text that is
+            // no entry leaves Global.protocol at the value it already had.
+            if (CbConnectProtocol.SelectedIndex >= 0)
+                Global.protocol = (byte)(CbConnectProtocol.SelectedIndex + 1);
             Global.remoteProtocol = (byte)CbRemoteProtocol.SelectedIndex;
             Global.powerOn = (byte)CbPowerON.SelectedIndex;
             // Unlike baudk, the remote baud rate is stored as the list index of the selection, not
@@ -75,12 +75,13 @@ namespace GaldaTo
             Global.deviceMac[5] = Convert.ToByte(sMACadd[5],16);
 
             // Up to the first 10 characters are stored as one byte per character code. A shorter
-            // key leaves the remaining bytes of deviceSecrect as they were, and a character above
-            // code 255 throws OverflowException.
+            // key is followed by zeros, and a character above code 255 throws OverflowException.
             for (int i = 0; i < 10; i++)
             {
                 if (TbSecretKey.Text.Length > i)
                     Global.deviceSecrect[i] = Convert.ToByte(TbSecretKey.Text[i]);
+                else
+                    Global.deviceSecrect[i] = 0;
             }
             // Only the pin chosen in CbUISelectPin is updated; with nothing selected,
             // SelectedIndex is -1 and the array index throws. float.Parse follows the current

@@ -328,8 +328,8 @@ namespace GaldaTo
             LbActualUI11.Text = "Actual UI11= " + GetFloatValue(20 + i, Global.PointDataRead);
             LbActualUI12.Text = "Actual UI12= " + GetFloatValue(22 + i, Global.PointDataRead);
 
-            // One status word per input. 0 means normal and any other value means out of range,
-            // but the colour turns green only for exactly 1.
+            // One status word per input. 0 means normal (green) and any other value means out of
+            // range.
             i = 2;
             GbInput1Status.Text = "Universal input 01 - " + UpdateError(Global.PointDataRead[0 + i]);
             GbInput1Status.BackColor = UpdateBackGroundColorForError(Global.PointDataRead[0 + i]);
@@ -456,7 +456,7 @@ namespace GaldaTo
         Color UpdateBackGroundColorForError(ushort InputValue)
         {
 
-            if (InputValue == 1)
+            if (InputValue == 0)
             {
                 return Color.LawnGreen;
             }

@@ -79,8 +79,8 @@ namespace GaldaTo
 
         private void CbConnectProtocol_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (CbConnectProtocol.SelectedIndex == 0)
-                Global.protocol = 1;
+            if (CbConnectProtocol.SelectedIndex >= 0)
+                Global.protocol = (byte)(CbConnectProtocol.SelectedIndex + 1);
         }
 
         private void BtClearLog_Click(object sender, EventArgs e)
@@ -98,6 +98,8 @@ namespace GaldaTo
                 {
                     serialPort1.PortName = this.CbConnectComport.Text;
                     serialPort1.BaudRate = Convert.ToInt32(this.CbConnectBaud.Text);
+                    // One byte a character both ways, so an address above 127 goes out as itself.
+                    serialPort1.Encoding = System.Text.Encoding.GetEncoding(28591);
                     serialPort1.Open();
                     BtConnect.Text = "Disconnect";
                 }

@@ -85,7 +85,7 @@ namespace GaldaTo
                             Int32 test_connect = 0;
                             Global.GlobalStatus += "Request boot.\r\n";
                             // The device address is sent as a single character made from the
-                            // number typed in the box. Text that does not parse throws, and the
+                            // number typed in the box, one byte in the port's Latin-1. Text that does not parse throws, and the
                             // outer catch clears all request flags.
                             Cmd = "be4e4734d2" + Convert.ToChar(System.Int32.Parse(this.TbConnectAddress.Text));
                             serialPort1.Write(Cmd);
@@ -93,7 +93,7 @@ namespace GaldaTo
                             // Drops whatever the device answered to the request, so the handshake
                             // read below sees only the reply to "EVLALIO".
                             serialPort1.ReadExisting();
-                            progressBar1.Value = 0;
+                            Global.Progress = 0;
                             Global.GlobalStatus += "Connecting to device... \r\n";
                             serialPort1.Write("EVLALIO");
                             System.Threading.Thread.Sleep(1000);
@@ -165,10 +165,9 @@ namespace GaldaTo
                                 message.Add(Convert.ToByte((XMODEM_CRC(xmodem_crc_arr.ToArray(), BUFFER_SIZE) & 0xff00) >> 8));
                                 message.Add(Convert.ToByte((XMODEM_CRC(xmodem_crc_arr.ToArray(), BUFFER_SIZE)) & 0xff));
                                 serialPort1.Write(message.ToArray(), 0, message.Count);
-                                // Waits up to ten 100 ms polls for a reply. If nothing arrives,
-                                // block_index is unchanged and the same block is sent again.
-                                // Silence never counts toward recheck, so only NAKs can end the
-                                // retries.
+                                // Waits up to ten 100 ms polls for a reply. A second with no
+                                // reply counts as a NAK: the same block is sent again and the
+                                // retry counts toward recheck.
                                 for (Int32 retry_wait = 0; retry_wait < 10; retry_wait++)
                                 {
                                     System.Threading.Thread.Sleep(100);
@@ -179,9 +178,9 @@ namespace GaldaTo
                                         i = serialPort1.Read(recieve_string, j, recieve_string.Length - j);
                                         j += i;
                                     }
-                                    if (recieve_char > 0)
+                                    if (recieve_char > 0 || retry_wait == 9)
                                     {
-                                        if (recieve_string[recieve_char - 1] == 0x06)
+                                        if (recieve_char > 0 && recieve_string[recieve_char - 1] == 0x06)
                                         {
                                             Global.GlobalStatus += ".";
                                             // package_number is a Byte, so after 255 it wraps to
@@ -193,13 +192,13 @@ namespace GaldaTo
                                             recheck = 0;
                                             break;
                                         }
-                                        else if (recieve_string[recieve_char - 1] == 0x15)
+                                        else if (recieve_char == 0 || recieve_string[recieve_char - 1] == 0x15)
                                         {
-                                            this.TbGlobalStatus.Text += package_number.ToString() + " N";
+                                            Global.GlobalStatus += package_number.ToString() + " N";
                                             recheck++;
                                             // recheck is reset on every ACK, so this aborts after
-                                            // 11 NAKs in a row for the same block, not 11 in
-                                            // total.
+                                            // 11 NAKs or silent seconds in a row for the same
+                                            // block, not 11 in total.
                                             if (recheck > 10)
                                             {
                                                 Global.GlobalStatus += "Retry too much! Fail to send.\r\n";
@@ -257,6 +256,8 @@ namespace GaldaTo
                         }
                         catch (IOException ex1)
                         {
+                            Global.UpgradeFirmwareComplete = true;
+                            Global.Need2UpgradeFirmware = false;
                             MessageBox.Show(ex1.ToString());
                         }
                     }
@@ -438,11 +439,18 @@ namespace GaldaTo
                     max_block = 31;
                     const Byte SOH = 0x01;
                     package_number = 0x01;
-                    // This side pulls blocks by sending a three-byte header for each one. There is
-                    // no retry limit: a block that never arrives complete is requested again and
-                    // again, and the loop ends only after block 31 is stored.
+                    Int32 recheck = 0;
+                    // This side pulls blocks by sending a three-byte header for each one. A block
+                    // that does not arrive complete is requested again, 11 times at most.
                     while (package_number < (max_block + 1))
                     {
+                        if (recheck++ > 10)
+                        {
+                            Global.GlobalStatus += "Retry too much! Fail to get.\r\n";
+                            Global.Need2UploadConfig = false;
+                            Global.UploadConfigComplete = true;
+                            return;
+                        }
                         List<Byte> message = new List<Byte>();
                         message.Add(SOH);
                         message.Add(package_number);
@@ -461,7 +469,7 @@ namespace GaldaTo
                         // waiting. Any mismatch in the start byte, the number or the complement
                         // leaves the block number unchanged, so the same block is requested again.
                         // Bytes already consumed by ReadByte are lost.
-                        if (serialPort1.BytesToRead >= (BUFFER_SIZE + 2))
+                        if (serialPort1.BytesToRead >= (BUFFER_SIZE + 3))
                         {
                             if (serialPort1.ReadByte() == SOH)
                             {
@@ -480,6 +488,7 @@ namespace GaldaTo
                                         Cmd_receive = serialPort1.ReadExisting();
                                         package_number++;
                                         block_index++;
+                                        recheck = 0;
                                     }
                                 }
                             }
@@ -494,9 +503,8 @@ namespace GaldaTo
                     Cmd_receive = serialPort1.ReadExisting();
                     if (Cmd_receive.Length > 0)
                     {
-                        // ReadExisting decodes with the port's encoding, which is ASCII by
-                        // default, so a received byte above 0x7F arrives as '?'. The control bytes
-                        // 0x06 and 0x15 still compare correctly.
+                        // ReadExisting decodes with the port's encoding, Latin-1 (set on
+                        // Connect), so each received byte arrives as the character of that code.
                         if ((Byte)Cmd_receive[Cmd_receive.Length - 1] == 0x06)
                         {
                             Global.GlobalStatus += "\r\n Read completed! \r\n";

@@ -110,22 +110,21 @@ namespace GaldaTo
         /// </summary>
         private void SetStringToBuffer(int BufferIndex, string strInput)
         {
-            // This compares characters, not encoded bytes. A short string with multi-byte UTF-8
-            // characters can still write more than its length in bytes, while the zero fill counts
-            // from the character length.
+            // Characters are dropped from the end until the UTF-8 bytes fit the 30-byte slot, and
+            // the zero fill starts after the last byte written.
+            while (Encoding.UTF8.GetByteCount(strInput) > 30)
+                strInput = strInput.Substring(0, strInput.Length - 1);
             if (strInput.Length < 30)
             {
-                Encoding.UTF8.GetBytes(strInput, 0, strInput.Length, Global.ConfigBuffer, BufferIndex);
-                for (int i = strInput.Length; i < 30; i++)
+                int count = Encoding.UTF8.GetBytes(strInput, 0, strInput.Length, Global.ConfigBuffer, BufferIndex);
+                for (int i = count; i < 30; i++)
                 {
                     Global.ConfigBuffer[BufferIndex + i] = 0;
                 }
             }
             else
             {
-                // Strings of 30 characters or more are cut to their first 30 characters with no
-                // zero terminator. Multi-byte characters can make the write run past the 30-byte
-                // slot.
+                // A string of 30 one-byte characters fills the slot with no zero terminator.
                 Encoding.UTF8.GetBytes(strInput, 0, 30, Global.ConfigBuffer, BufferIndex);
             }
         }
@@ -135,13 +134,12 @@ namespace GaldaTo
         /// </summary>
         private void SetNameToBuffer(int BufferIndex, string strInput)
         {
-            // Layout is a length byte, a zero byte, then the text. A name of 28 characters or more
+            // Layout is a length byte, a zero byte, then the text. A name of 28 UTF-8 bytes or more
             // is not written at all, so the old bytes in the slot stay.
-            if (strInput.Length < 28)
+            if (Encoding.UTF8.GetByteCount(strInput) < 28)
             {
-                // This stores the character count, but GetNameFromBuffer reads it back as a byte
-                // count. The two match only when every character encodes to one byte.
-                Global.ConfigBuffer[BufferIndex] = (byte)strInput.Length;
+                // The byte count, as GetNameFromBuffer reads it back.
+                Global.ConfigBuffer[BufferIndex] = (byte)Encoding.UTF8.GetByteCount(strInput);
                 Global.ConfigBuffer[BufferIndex + 1] = 0;
                 Encoding.UTF8.GetBytes(strInput, 0, strInput.Length, Global.ConfigBuffer, BufferIndex + 2);
             }
@@ -528,10 +526,10 @@ namespace GaldaTo
 
                 if (i == 0)
                 {
-                    // In the first octet bit 6 is set and bit 7 is cleared, so it always falls
-                    // between 0x40 and 0x7F.
-                    rand1 = setBit(rand1, 6);
-                    rand1 = unsetBit(rand1, 7);
+                    // In the first octet bit 1 (locally administered) is set and bit 0
+                    // (multicast) is cleared, so the address is a local unicast one.
+                    rand1 = setBit(rand1, 1);
+                    rand1 = unsetBit(rand1, 0);
                 }
 
                 if (i < 5)
@@ -631,7 +629,7 @@ namespace GaldaTo
             }
 
             // Main Loop
-            for (int i = 0; i < bytes.Length; i++)
+            for (int i = 0; i < len; i++)
             {
                 // Processes the data most significant bit first, one byte per table lookup.
                 crc = (ushort)((crc << 8) ^ table[((crc >> 8) ^ (0xff & bytes[i]))]);

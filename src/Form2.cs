@@ -232,12 +232,14 @@ namespace GaldaTo
             return (Encoding.UTF8.GetString(Global.ConfigBuffer, BufferIndex, 30));
         }
         /// <summary>
-        /// Clears the 30 bytes at BufferIndex, then encodes at most 30 characters of strInput
-        /// there.
+        /// Clears the 30 bytes at BufferIndex, then encodes there as many characters of strInput
+        /// as fit in 30 UTF-8 bytes.
         /// </summary>
         void SetStringToBuffer(int BufferIndex, string strInput)
         {
             Array.Clear(Global.ConfigBuffer, BufferIndex, 30);
+            while (Encoding.UTF8.GetByteCount(strInput) > 30)
+                strInput = strInput.Substring(0, strInput.Length - 1);
             if (strInput.Length < 30)
                 Encoding.UTF8.GetBytes(strInput, 0, strInput.Length, Global.ConfigBuffer, BufferIndex);
             else
@@ -437,26 +439,30 @@ namespace GaldaTo
 
         /// <summary>
         /// Writes an inline edit of the name column back to ConfigBuffer when the cell loses focus,
-        /// at the same slot used by the double-click edit.
+        /// at the same slot used by the double-click edit, without the "T<n>: " prefix that edit
+        /// shows.
         /// </summary>
         private void tempData_CellLeave(object sender, DataGridViewCellEventArgs e)
         {
             if (e.ColumnIndex == 1)
             {
-                SetStringToBuffer(22592 + e.RowIndex * 32, tempData.Rows[e.RowIndex].Cells[e.ColumnIndex].Value.ToString());
+                String str = tempData.Rows[e.RowIndex].Cells[e.ColumnIndex].Value.ToString();
+                if (str.StartsWith("T" + (e.RowIndex + 1).ToString() + ": ", StringComparison.Ordinal))
+                    str = str.Substring(str.IndexOf(' ') + 1);
+                SetStringToBuffer(22592 + e.RowIndex * 32, str);
             }
         }
 
         /// <summary>
-        /// Removes the first two characters of the cell text, but only when the first
-        /// space-separated token equals "T" followed by the row index.
+        /// Removes the "T<n>: " prefix that the double-click edit shows, but only when the first
+        /// space-separated token equals "T" followed by the row number and a colon.
         /// </summary>
         private void tempData_CellBeginEdit(object sender, DataGridViewCellCancelEventArgs e)
         {
             String str = tempData.Rows[e.RowIndex].Cells[e.ColumnIndex].Value.ToString();
             String[] arrStr = str.Split(' ');
-            if (arrStr[0] == "T" + e.RowIndex.ToString())
-                tempData.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = tempData.Rows[e.RowIndex].Cells[e.ColumnIndex].Value.ToString().Substring(2, tempData.Rows[e.RowIndex].Cells[e.ColumnIndex].Value.ToString().Length-2);
+            if (arrStr[0] == "T" + (e.RowIndex + 1).ToString() + ":")
+                tempData.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = tempData.Rows[e.RowIndex].Cells[e.ColumnIndex].Value.ToString().Substring(arrStr[0].Length + 1);
         }
     }
 }

@@ -138,11 +138,22 @@ namespace GaldaTo.Tests
                 Assert.True(key.All(char.IsLetterOrDigit));
 
                 Ui.Call(form, "config2buffer");
-                Assert.InRange(Global.ConfigBuffer[28], 0x40, 0x7F);
                 Ui.Type(form, "TbSecretKey", "");
                 Ui.Call(form, "buffer2config");
                 Assert.Equal(mac, Ui.Text(form, "TbMacadd"));
                 Assert.Equal(key, Ui.Text(form, "TbSecretKey"));
+                Ui.Type(form, "TbSecretKey", "abc");
+                Ui.Call(form, "config2buffer");
+                Ui.Call(form, "buffer2config");
+                Assert.Equal("abc", Ui.Text(form, "TbSecretKey"));
+
+                // Each first octet is a locally administered unicast one.
+                for (int i = 0; i < 8; i++)
+                {
+                    System.Threading.Thread.Sleep(20);
+                    Ui.Click(form, "BtAutoMac");
+                    Assert.Equal(2, Convert.ToByte(Ui.Text(form, "TbMacadd").Substring(0, 2), 16) & 3);
+                }
             }
         }
 

@@ -23,7 +23,9 @@ namespace GaldaTo.Tests
         public string Firmware { get { return Path.Combine(Dir, "firmware.bin"); } }
         public string Inputs { get { return Path.Combine(Dir, "inputs.txt"); } }
 
-        public StandIn()
+        public StandIn() : this("") { }
+
+        internal StandIn(string options)
         {
             Directory.CreateDirectory(Dir);
             string root = AppDomain.CurrentDomain.BaseDirectory;
@@ -32,12 +34,20 @@ namespace GaldaTo.Tests
             socat = Start("socat", "pty,raw,echo=0,link=" + Port + " pty,raw,echo=0,link=" + Path.Combine(Dir, "device"));
             Ui.Pump(() => File.Exists(Path.Combine(Dir, "device")), 10);
             device = Start("python3", Path.Combine(root, "stubs", "ddc_standin.py") + " " + Path.Combine(Dir, "device")
-                + " --image " + Image + " --firmware " + Firmware + " --inputs " + Inputs);
+                + " --image " + Image + " --firmware " + Firmware + " --inputs " + Inputs + " " + options);
         }
 
         static Process Start(string file, string arguments)
         {
             return Process.Start(new ProcessStartInfo(file, arguments) { UseShellExecute = false });
+        }
+
+        /// <summary>
+        /// The device stops answering, as if it were unplugged; the line stays.
+        /// </summary>
+        public void Pause()
+        {
+            Start("kill", "-STOP " + device.Id).WaitForExit();
         }
 
         public void Dispose()
@@ -60,13 +70,13 @@ namespace GaldaTo.Tests
         /// Connects a new window; its configuration, as a file loaded holds it, names device 1 on
         /// Modbus 485 (the Modbus reads go to Global.device_id, and need Global.protocol 1).
         /// </summary>
-        Form1 Connect()
+        Form1 Connect(StandIn line = null)
         {
             Form1 form = Ui.NewForm();
             Global.ConfigBuffer[4] = 1;
             Global.ConfigBuffer[5] = 1;
             Ui.Call(form, "buffer2config");
-            Ui.Get<ComboBox>(form, "CbConnectComport").Text = standIn.Port;
+            Ui.Get<ComboBox>(form, "CbConnectComport").Text = (line ?? standIn).Port;
             Ui.Click(form, "BtConnect");
             return form;
         }
@@ -176,6 +186,36 @@ namespace GaldaTo.Tests
         }
 
         [Fact]
+        public void TransfersEndWhenTheDeviceFallsSilent()
+        {
+            string file = Path.Combine(standIn.Dir, "large.bin");
+            File.WriteAllBytes(file, new byte[40 * 1024]);
+            using (StandIn line = new StandIn())
+            using (Form1 form = Connect(line))
+            {
+                Ui.Type(form, "TbSourceFile", file);
+                Global.Progress = 0;
+                Ui.Click(form, "BtUpgradeFirmware");
+                Ui.Pump(() => Global.Progress > 0, 20);
+                line.Pause();
+                Ui.Pump(() => Ui.Text(form, "BtUpgradeFirmware") == "Upgrade Firmware", 30);
+                Assert.Contains("Retry too much!", Ui.Text(form, "TbGlobalStatus"));
+            }
+            // Its address, above 127, goes out as one byte.
+            using (StandIn line = new StandIn("--address 200"))
+            using (Form1 form = Connect(line))
+            {
+                Ui.Type(form, "TbConnectAddress", "200");
+                Global.Progress = 0;
+                Ui.Click(form, "BtUpload");
+                Ui.Pump(() => Global.Progress > 0, 20);
+                line.Pause();
+                Ui.Pump(() => Ui.Text(form, "BtUpload") == "Upload From DDC To PC", 30);
+                Assert.Contains("Retry too much! Fail to get.", Ui.Text(form, "TbGlobalStatus"));
+            }
+        }
+
+        [Fact]
         public void AutoReadShowsTheLiveValues()
         {
             ushort[] raw = Words(12.5f), actual = Words(25.75f);
@@ -188,7 +228,8 @@ namespace GaldaTo.Tests
                 Assert.Equal("18 / 12 / 26", Ui.Text(form, "LbDate"));
                 Assert.Equal("Raw UI01= 12.50", Ui.Text(form, "LbRawUI1"));
                 Assert.Equal("Actual UI01= 25.75", Ui.Text(form, "LbActualUI1"));
-                Assert.Equal(Color.LawnGreen, Ui.Get<GroupBox>(form, "GbInput1Status").BackColor);
+                Assert.Equal(Color.LightSkyBlue, Ui.Get<GroupBox>(form, "GbInput1Status").BackColor);
+                Assert.Equal(Color.LawnGreen, Ui.Get<GroupBox>(form, "GbInput2Status").BackColor);
                 Assert.Equal(Color.FromArgb(144, 238, 144), ((Bitmap)Ui.Get<PictureBox>(form, "PbRelay1").BackgroundImage).GetPixel(1, 1));
                 Assert.Equal(Color.FromArgb(192, 192, 192), ((Bitmap)Ui.Get<PictureBox>(form, "PbRelay2").BackgroundImage).GetPixel(1, 1));
                 Assert.Equal("Firmware: V3", Ui.Text(form, "LbFirmware"));

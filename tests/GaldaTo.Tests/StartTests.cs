@@ -68,6 +68,9 @@ namespace GaldaTo.Tests
                 Ui.Select(form, "CbConnectProtocol", -1);
                 Ui.Select(form, "CbConnectProtocol", 0);
                 Assert.Equal(1, Global.protocol);
+                Ui.Select(form, "CbConnectProtocol", 1);
+                Ui.Call(form, "config2buffer");
+                Assert.Equal(2, Global.ConfigBuffer[5]);
             }
         }
     }

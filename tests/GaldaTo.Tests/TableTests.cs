@@ -51,6 +51,21 @@ namespace GaldaTo.Tests
                 temp.Rows[0].Cells[1].Value = "AB";
                 Ui.Call(picker, "tempData_CellLeave", temp, Ui.Cell(1, 0));
                 Assert.Equal("4201 - AB", ((string)Ui.Call(form, "GetStringFromID", (ushort)4201)).TrimEnd('\0'));
+
+                // A double-click rename shows "T2: " before the name, which neither goes into the
+                // buffer when the cell is left nor stays when the name is edited in place.
+                Ui.Answer<Form3>(dialog => Ui.Type(dialog, "TbValue", "Pump"));
+                Ui.Call(picker, "tempData_CellDoubleClick", temp, Ui.Cell(1, 1));
+                Assert.Equal("T2: Pump", temp.Rows[1].Cells[1].Value);
+                Ui.Call(picker, "tempData_CellLeave", temp, Ui.Cell(1, 1));
+                Assert.Equal("4202 - Pump", ((string)Ui.Call(form, "GetStringFromID", (ushort)4202)).TrimEnd('\0'));
+                Ui.Call(picker, "tempData_CellBeginEdit", temp, new DataGridViewCellCancelEventArgs(1, 1));
+                Assert.Equal("Pump", temp.Rows[1].Cells[1].Value);
+
+                // A name of twenty three-byte characters keeps to its 30-byte slot.
+                temp.Rows[0].Cells[1].Value = new string('\u6E29', 20);
+                Ui.Call(picker, "tempData_CellLeave", temp, Ui.Cell(1, 0));
+                Assert.Equal("4202 - Pump", ((string)Ui.Call(form, "GetStringFromID", (ushort)4202)).TrimEnd('\0'));
             }
         }
 
@@ -138,7 +153,7 @@ namespace GaldaTo.Tests
                 Assert.All(Column(table, 1), type => Assert.Equal("N/A", type));
                 for (int i = 0; i < 3; i++)
                 {
-                    table.Rows[i].Cells[2].Value = "Point " + i;
+                    table.Rows[i].Cells[2].Value = "K\u00fcche " + i;
                     Ui.Call(form, "TableBNPoints_CellClick", table, Ui.Cell(1, i));
                     Ui.Call(form, "TableBNPoints_CellClick", table, Ui.Cell(1, i));
                     Ui.Call(form, "TableBNPoints_CellClick", table, Ui.Cell(1, i));
@@ -153,7 +168,7 @@ namespace GaldaTo.Tests
 
                 table.CurrentCell = table.Rows[1].Cells[2];
                 Ui.Click(form, "BtInsertBacnet");
-                Assert.Equal(new[] { "Point 0", "", "Point 1", "Point 2" }, Column(table, 2).Take(4));
+                Assert.Equal(new[] { "K\u00fcche 0", "", "K\u00fcche 1", "K\u00fcche 2" }, Column(table, 2).Take(4));
                 Assert.Equal(new[] { "AV - 1", "N/A", "AV - 2", "AV - 3" }, Column(table, 1).Take(4));
                 table.CurrentCell = table.Rows[0].Cells[2];
                 Ui.Click(form, "BtDeleteBacnet");
@@ -161,14 +176,14 @@ namespace GaldaTo.Tests
                 Ui.Click(form, "BtMoveUpBacnet");
                 Ui.Click(form, "BtMoveUpBacnet");
                 Ui.Click(form, "BtMoveDownBacnet");
-                Assert.Equal(new[] { "", "Point 2", "Point 1" }, Column(table, 2).Take(3));
+                Assert.Equal(new[] { "", "K\u00fcche 2", "K\u00fcche 1" }, Column(table, 2).Take(3));
                 Assert.Equal(new[] { "N/A", "AV - 1", "AV - 2" }, Column(table, 1).Take(3));
                 Assert.Equal(200, table.RowCount);
                 Assert.Equal(Enumerable.Range(1, 200).Select(i => i.ToString()), Column(table, 0));
 
                 Ui.Call(form, "config2buffer");
                 Ui.Call(form, "buffer2config");
-                Assert.Equal(new[] { "", "Point 2", "Point 1" }, Column(table, 2).Take(3));
+                Assert.Equal(new[] { "", "K\u00fcche 2", "K\u00fcche 1" }, Column(table, 2).Take(3));
                 Assert.Equal(new[] { "N/A", "AV - 1", "AV - 2" }, Column(table, 1).Take(3));
                 Assert.Equal("98", Column(table, 3)[2]);
             }
