@@ -85,8 +85,8 @@ namespace GaldaTo
                             Int32 test_connect = 0;
                             Global.GlobalStatus += "Request boot.\r\n";
                             // The device address is sent as a single character made from the
-                            // number typed in the box, one byte in the port's Latin-1. Text that does not parse throws, and the
-                            // outer catch clears all request flags.
+                            // number typed in the box, one byte in the port's Latin-1. Text that
+                            // does not parse throws, and the outer catch clears all request flags.
                             Cmd = "be4e4734d2" + Convert.ToChar(System.Int32.Parse(this.TbConnectAddress.Text));
                             serialPort1.Write(Cmd);
                             System.Threading.Thread.Sleep(1000);

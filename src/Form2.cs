@@ -446,23 +446,29 @@ namespace GaldaTo
         {
             if (e.ColumnIndex == 1)
             {
-                String str = tempData.Rows[e.RowIndex].Cells[e.ColumnIndex].Value.ToString();
-                if (str.StartsWith("T" + (e.RowIndex + 1).ToString() + ": ", StringComparison.Ordinal))
-                    str = str.Substring(str.IndexOf(' ') + 1);
-                SetStringToBuffer(22592 + e.RowIndex * 32, str);
+                SetStringToBuffer(22592 + e.RowIndex * 32, WithoutTempPrefix(e.RowIndex, tempData.Rows[e.RowIndex].Cells[e.ColumnIndex].Value.ToString()));
             }
         }
 
         /// <summary>
-        /// Removes the "T<n>: " prefix that the double-click edit shows, but only when the first
-        /// space-separated token equals "T" followed by the row number and a colon.
+        /// Removes the "T<n>: " prefix that the double-click edit shows, so the name is edited
+        /// without it.
         /// </summary>
         private void tempData_CellBeginEdit(object sender, DataGridViewCellCancelEventArgs e)
         {
             String str = tempData.Rows[e.RowIndex].Cells[e.ColumnIndex].Value.ToString();
-            String[] arrStr = str.Split(' ');
-            if (arrStr[0] == "T" + (e.RowIndex + 1).ToString() + ":")
-                tempData.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = tempData.Rows[e.RowIndex].Cells[e.ColumnIndex].Value.ToString().Substring(arrStr[0].Length + 1);
+            tempData.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = WithoutTempPrefix(e.RowIndex, str);
+        }
+
+        /// <summary>
+        /// The temp name text without the "T<n>: " prefix (n = RowIndex + 1) that the double-click
+        /// edit puts before it; other text comes back as it is.
+        /// </summary>
+        String WithoutTempPrefix(int RowIndex, String str)
+        {
+            if (str.StartsWith("T" + (RowIndex + 1).ToString() + ": ", StringComparison.Ordinal))
+                return str.Substring(str.IndexOf(' ') + 1);
+            return str;
         }
     }
 }
