@@ -242,7 +242,6 @@ namespace GaldaTo
             {
                 if (Global.FunctionCode[i] != 0)
                 {
-                    DataGridViewRow nextRow = (DataGridViewRow)TableProgram.Rows[TableProgram.RowCount - 1].Clone();
                     // The index RowCount - 2 assumes the grid keeps its empty edit row last. The
                     // row just added is therefore second to last, and its number equals RowCount -
                     // 1.

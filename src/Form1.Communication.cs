@@ -9,7 +9,7 @@ namespace GaldaTo
 {
     public partial class Form1 : Form
     {
-        private byte package_number = Convert.ToByte(0);
+        private byte package_number = 0;
         int[] pointClickCell = { -1, -1 };
 
         string[] Remote_Modbus_RegType = { "Coil", "InputStatus", "InputRegister", "HoldingRegister" };
@@ -253,7 +253,7 @@ namespace GaldaTo
                 }
                 else
                 {
-                    LbStatusOverview.BackColor = Color.Yellow; ;
+                    LbStatusOverview.BackColor = Color.Yellow;
                 }
             }
             // A pending register write goes first: the reads are asked again on the tick after it.

@@ -158,7 +158,7 @@ namespace GaldaTo
             {
                 // TableBNPoints must have at least 200 rows. There is no try/catch here, so a
                 // missing row aborts the whole method.
-                Global.pointRegLocalType[j] = Text2LocalPoint((string)TableBNPoints.Rows[j].Cells[1].FormattedValue.ToString());
+                Global.pointRegLocalType[j] = Text2LocalPoint(TableBNPoints.Rows[j].Cells[1].FormattedValue.ToString());
             }
 
 

@@ -25,8 +25,7 @@ namespace GaldaTo
         /// </summary>
         private void Form2_Load(object sender, EventArgs e)
         {
-            // This initial value is always replaced inside the loops below before it is used.
-            string[] MyRow = { "1", "UI Min Input 1", "0" };
+            string[] MyRow;
             // Preselects the first config row so that pressing Select straight away still returns
             // a point.
             SelectedText = FieldData.configList[0, 0] + " - " + FieldData.configList[0, 1];
@@ -215,13 +214,11 @@ namespace GaldaTo
         /// </summary>
         byte[] float2byte(float inputFloat)
         {
-            byte[] result = BitConverter.GetBytes(inputFloat);
-            return result;
+            return BitConverter.GetBytes(inputFloat);
         }
         float byte2float(byte[] testByte, int index)
         {
-            float result = BitConverter.ToSingle(testByte, index);
-            return result;
+            return BitConverter.ToSingle(testByte, index);
         }
         /// <summary>
         /// Always reads 30 bytes, so any bytes after the text in the slot also end up in the
@@ -264,8 +261,6 @@ namespace GaldaTo
         /// </summary>
         private void tempData_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
-            Form3 L_editDialog;
-
             if ((e.RowIndex >= 0) && (e.ColumnIndex == 1))
             {
                 using (Form3 myForm3 = new Form3())
@@ -286,27 +281,21 @@ namespace GaldaTo
             }
             else if ((e.RowIndex >= 0) && (e.ColumnIndex == 2))
             {
-                L_editDialog = new Form3();
-                try
+                using (Form3 myForm3 = new Form3())
                 {
-                    L_editDialog.Text = "Update Value";
+                    myForm3.Text = "Update Value";
                     // float.Parse uses the current culture. The cell text was written by
                     // float.ToString under that same culture.
-                    L_editDialog.SelectedValue = float.Parse(tempData.Rows[e.RowIndex].Cells[e.ColumnIndex].Value.ToString());
-                    L_editDialog.mode = 0;
-                    if (L_editDialog.ShowDialog() == DialogResult.OK)
+                    myForm3.SelectedValue = float.Parse(tempData.Rows[e.RowIndex].Cells[e.ColumnIndex].Value.ToString());
+                    myForm3.mode = 0;
+                    if (myForm3.ShowDialog() == DialogResult.OK)
                     {
-                        tempData.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = L_editDialog.SelectedValue.ToString();
+                        tempData.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = myForm3.SelectedValue.ToString();
                         // Overwrites the 4 bytes at 14720 + row*4, the same place Form2_Load read
                         // the default value from.
-                        Array.Copy(float2byte(L_editDialog.SelectedValue), 0, Global.ConfigBuffer, 14720 + e.RowIndex * 4, 4);
+                        Array.Copy(float2byte(myForm3.SelectedValue), 0, Global.ConfigBuffer, 14720 + e.RowIndex * 4, 4);
                     }
                 }
-                finally
-                {
-                    if (L_editDialog != null) ((IDisposable)L_editDialog).Dispose();
-                }
-
             }
         }
         /// <summary>
