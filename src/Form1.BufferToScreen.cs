@@ -35,7 +35,7 @@ namespace GaldaTo
             // Each universal input is a 24-byte record starting at 0x40: five 4-byte floats, then
             // type and channel as 16-bit values. With 28 records the last one starts at 0x40 +
             // 27*24 = 0x2C8, and the block ends at 0x2E0.
-            for (int i = 0; i < 28; i++)
+            for (int i = 0; i < Global.NUMBER_UI; i++)
             {
                 Global.ui_min_input[i] = byte2float(Global.ConfigBuffer, 0x40 + (i * 24));
                 Global.ui_max_input[i] = byte2float(Global.ConfigBuffer, 0x44 + (i * 24));
@@ -47,15 +47,15 @@ namespace GaldaTo
             }
             // One byte per calculate channel at 0x840..0x84B. This is the value later used as the
             // calculate-function combo index.
-            for (int i = 0; i < 12; i++)
+            for (int i = 0; i < Global.NUMBER_CHANNEL; i++)
             {
-                Global.channel_mode[i] = Global.ConfigBuffer[0x840 + i];
+                Global.channel_mode[i] = Global.ConfigBuffer[Global.NV_EEPROM_CHANNEL + i];
             }
 
             // Each relay is a 24-byte record at 0x600. Only 20 bytes are read: eight 16-bit
             // fields, then setpoint and differential as floats at +0x10 and +0x14. For 22 relays
             // the last record starts at 0x600 + 21*24 = 0x7F8, and the block ends at 0x810.
-            for (int i = 0; i < 22; i++)
+            for (int i = 0; i < Global.NUMBER_DO; i++)
             {
                 Global.DO_Override_Enable[i] = BitConverter.ToUInt16(Global.ConfigBuffer, 0x600 + (i * 24));
                 Global.DO_Override_Value[i] = BitConverter.ToUInt16(Global.ConfigBuffer, 0x602 + (i * 24));
@@ -75,7 +75,7 @@ namespace GaldaTo
             // then ten 16-bit fields ending at +0x22. For 20 outputs the last record starts at
             // 0x300 + 19*36 = 0x5AC, and the block ends at 0x5D0, which is below the relay block
             // at 0x600.
-            for (int i = 0; i < 20; i++)
+            for (int i = 0; i < Global.NUMBER_UO; i++)
             {
                 Global.AO_SetPoint[i] = byte2float(Global.ConfigBuffer, 0x300 + (i * 36));
                 Global.AO_P[i] = byte2float(Global.ConfigBuffer, 0x304 + (i * 36));
@@ -97,7 +97,7 @@ namespace GaldaTo
 
             // Each schedule is a 6-byte record of start, stop and turn words. For 8 schedules that
             // covers 0x880..0x8AF.
-            for (int i = 0; i < 8; i++)
+            for (int i = 0; i < Global.NUMBER_SCHEDULE; i++)
             {
                 Global.schedule_24h_start[i] = BitConverter.ToUInt16(Global.ConfigBuffer, 0x880 + (i * 6));
                 Global.schedule_24h_stop[i] = BitConverter.ToUInt16(Global.ConfigBuffer, 0x882 + (i * 6));
@@ -106,7 +106,7 @@ namespace GaldaTo
             // Each remote point mapping is a 12-byte record at 0x8C0. For 200 points that is 2400
             // bytes, so the block ends at 0x1220. The byte at +3 (local type) is read again for
             // the BACnet table below.
-            for (int i = 0; i < 200; i++)
+            for (int i = 0; i < Global.NUMBER_POINTS; i++)
             {
                 Global.pointAddress[i] = BitConverter.ToUInt16(Global.ConfigBuffer, 0x8C0 + (i * 12));
                 Global.pointRegRemoteType[i] = Global.ConfigBuffer[0x8C2 + (i * 12)];
@@ -121,7 +121,7 @@ namespace GaldaTo
 
             // Each logic program step is 10 bytes: a code and four operands. For 1000 steps that
             // is 10000 bytes, so the program covers 0x1240..0x394F.
-            for (int i = 0; i < 1000; i++)
+            for (int i = 0; i < Global.NUMBER_COMMAND; i++)
             {
                 Global.FunctionCode[i] = BitConverter.ToUInt16(Global.ConfigBuffer, 0x1240 + (i * 10));
                 Global.FunctionA[i] = BitConverter.ToUInt16(Global.ConfigBuffer, 0x1242 + (i * 10));
@@ -227,9 +227,9 @@ namespace GaldaTo
             // 16-bit per-point values begin (0x5680 + i*2). The last column is left blank here and
             // filled by update_point_status.
             TableBNPoints.Rows.Clear();
-            for (int i = 0; i < 200; i++)
+            for (int i = 0; i < Global.NUMBER_POINTS; i++)
             {
-                TableBNPoints.Rows.Add(new object[] { (i + 1).ToString(), LocalPoint2Text(Global.ConfigBuffer[0x8C3 + (i * 12)]), GetStringFromBuffer(0x3D80 + (i * 32)), BitConverter.ToUInt16(Global.ConfigBuffer, 0x5680 + (i * 2)).ToString(), "" });
+                TableBNPoints.Rows.Add(new object[] { (i + 1).ToString(), LocalPoint2Text(Global.ConfigBuffer[0x8C3 + (i * 12)]), GetStringFromBuffer(Global.NV_EEPROM_NAME_AV0 + (i * Global.NV_EEPROM_NAME_SIZE)), BitConverter.ToUInt16(Global.ConfigBuffer, Global.NV_EEPROM_UNIT_AV0 + (i * 2)).ToString(), "" });
             }
 
             // Steps whose code is 0 are skipped, so the displayed step number is the row position
@@ -238,7 +238,7 @@ namespace GaldaTo
             TableProgram.Rows.Clear();
             // The blank edit row, always last.
             TableProgram.Rows.Add();
-            for (int i = 0; i < 1000; i++)
+            for (int i = 0; i < Global.NUMBER_COMMAND; i++)
             {
                 if (Global.FunctionCode[i] != 0)
                 {
@@ -272,9 +272,9 @@ namespace GaldaTo
 
             // BACnet device name, description and location are read from 32-byte slots at 0x3D00,
             // 0x3D20 and 0x3D40. The four 32-bit settings follow at 0x3CC0..0x3CCF.
-            TbBNDeviceName.Text = GetNameFromBuffer(0x3D00);
-            TbBNDescription.Text = GetNameFromBuffer(0x3D20);
-            TbBNLocation.Text = GetNameFromBuffer(0x3D40);
+            TbBNDeviceName.Text = GetNameFromBuffer(Global.NV_EEPROM_DEVICE_NAME);
+            TbBNDescription.Text = GetNameFromBuffer(Global.NV_EEPROM_DEVICE_DESCRIPTION);
+            TbBNLocation.Text = GetNameFromBuffer(Global.NV_EEPROM_DEVICE_LOCATION);
             TbBNDeviceInstance.Text = BitConverter.ToUInt32(Global.ConfigBuffer, 0x3CC0).ToString();
             TbBNipNetwork.Text = BitConverter.ToUInt32(Global.ConfigBuffer, 0x3CC4).ToString();
             TbBNmstpNetwork.Text = BitConverter.ToUInt32(Global.ConfigBuffer, 0x3CC8).ToString();
@@ -491,11 +491,11 @@ namespace GaldaTo
                 TablePointList.Rows[i].Cells[8].Value = GetFloatValue(i * 2, Global.PointDataWrite);
                 TablePointList.Rows[i].Cells[9].Value = RemoteCode2Status(Global.PointDataRead[i + 233]);
             }
-            for (int i = 0; i < 200; i++)
+            for (int i = 0; i < Global.NUMBER_POINTS; i++)
             {
                 TableBNPoints.Rows[i].Cells[4].Value = GetFloatValue(i * 2, Global.PointDataWrite);
             }
-            for (int i = 0; i < 200; i++)
+            for (int i = 0; i < Global.NUMBER_POINTS; i++)
             {
                 // Rows 165..364 of the input-register table hold the 200 point status words,
                 // starting at read-array word 233.

@@ -268,7 +268,7 @@ namespace GaldaTo
             // Below 1000 rows, the last row is the edit row. Once its code column (cell 1) is
             // non-empty, its contents move up into a new row and the bottom row is cleared again.
             // So a blank row always stays at the end.
-            if (TableProgram.RowCount < 1000)
+            if (TableProgram.RowCount < Global.NUMBER_COMMAND)
                 if (TableProgram.Rows[TableProgram.RowCount - 1].Cells[1].Value != null && TableProgram.Rows[TableProgram.RowCount - 1].Cells[1].Value.ToString() != "")
                 {
                     // A code starting with "28" expands into eleven rows at once, all carrying the

@@ -154,7 +154,7 @@ namespace GaldaTo
                     MessageBox.Show("Wrong Config data");
                 }
             }
-            for (int j = 0; j < 200; j++)
+            for (int j = 0; j < Global.NUMBER_POINTS; j++)
             {
                 // TableBNPoints must have at least 200 rows. There is no try/catch here, so a
                 // missing row aborts the whole method.
@@ -162,7 +162,7 @@ namespace GaldaTo
             }
 
 
-            for (int k = 0; k < 1000; k++)
+            for (int k = 0; k < Global.NUMBER_COMMAND; k++)
             {
                   
                 // A row past the end of the table, or one with an empty function-code cell, zeroes
@@ -211,7 +211,7 @@ namespace GaldaTo
             // 28 input records of 24 bytes starting at 64, ending at 735. Each holds five 4-byte
             // floats, then type and channel as 2-byte words. Pin 2, for example, starts at 64 +
             // 2*24 = 112, and its type sits at 132.
-            for (int i = 0; i < 28; i++)
+            for (int i = 0; i < Global.NUMBER_UI; i++)
             {
                 Array.Copy(float2byte(Global.ui_min_input[i]), 0, Global.ConfigBuffer, 64 + (i * 24), 4);
                 Array.Copy(float2byte(Global.ui_max_input[i]), 0, Global.ConfigBuffer, 68 + (i * 24), 4);
@@ -222,14 +222,14 @@ namespace GaldaTo
                 Array.Copy(BitConverter.GetBytes(Global.ui_channel[i]), 0, Global.ConfigBuffer, 86 + (i * 24), 2);
             }
             // The channel modes fill bytes 2112–2123.
-            for (int i = 0; i < 12; i++)
+            for (int i = 0; i < Global.NUMBER_CHANNEL; i++)
             {
-                Global.ConfigBuffer[2112+i]=Global.channel_mode[i];
+                Global.ConfigBuffer[Global.NV_EEPROM_CHANNEL + i]=Global.channel_mode[i];
             }
             // 22 relay records of 24 bytes starting at 1536, ending at 2063. Each holds eight
             // 2-byte words, then the setpoint and differential as floats. Relay 3's setpoint, for
             // example, sits at 1552 + 3*24 = 1624.
-            for (int i = 0; i < 22; i++)
+            for (int i = 0; i < Global.NUMBER_DO; i++)
             {
                 Array.Copy(BitConverter.GetBytes(Global.DO_Override_Enable[i]), 0, Global.ConfigBuffer, 1536+(i * 24), 2);
                 Array.Copy(BitConverter.GetBytes(Global.DO_Override_Value[i]), 0, Global.ConfigBuffer, 1538 + (i * 24), 2);
@@ -243,7 +243,7 @@ namespace GaldaTo
                 Array.Copy(float2byte(Global.DO_DiffPoint[i]), 0, Global.ConfigBuffer, 1556 + (i * 24), 4);
             }
 
-            for (int i = 0; i < 20; i++)
+            for (int i = 0; i < Global.NUMBER_UO; i++)
             {
                 Array.Copy(float2byte(Global.AO_SetPoint[i]), 0, Global.ConfigBuffer, 768 + (i * 36), 4);
                 Array.Copy(float2byte(Global.AO_P[i]), 0, Global.ConfigBuffer, 772 + (i * 36), 4);
@@ -263,7 +263,7 @@ namespace GaldaTo
 
             // 8 schedule entries of 6 bytes starting at 2176: start, stop and turn as 2-byte
             // values.
-            for (int i = 0; i < 8; i++)
+            for (int i = 0; i < Global.NUMBER_SCHEDULE; i++)
             {
                 Array.Copy(BitConverter.GetBytes(Global.schedule_24h_start[i]), 0, Global.ConfigBuffer, 2176 + (i * 6), 2);
                 Array.Copy(BitConverter.GetBytes(Global.schedule_24h_stop[i]), 0, Global.ConfigBuffer, 2178 + (i * 6), 2);
@@ -273,7 +273,7 @@ namespace GaldaTo
             // type, local type, register id, data type, spare, internal id, read/write and scale.
             // All 200 are written even when masterPointCount is smaller, so entries past the count
             // carry whatever values were stored earlier.
-            for (int i = 0; i < 200; i++)
+            for (int i = 0; i < Global.NUMBER_POINTS; i++)
             {
                 Array.Copy(BitConverter.GetBytes(Global.pointAddress[i]), 0, Global.ConfigBuffer, 2240 + (i * 12), 2);
                 Global.ConfigBuffer[2242 + (i * 12)] = Global.pointRegRemoteType[i];
@@ -291,7 +291,7 @@ namespace GaldaTo
             }
 
             // 1000 program steps of 10 bytes (code, A, B, C, D) covering 4672–14671.
-            for (int i = 0; i < 1000; i++)
+            for (int i = 0; i < Global.NUMBER_COMMAND; i++)
             {
                 Array.Copy(BitConverter.GetBytes(Global.FunctionCode[i]), 0, Global.ConfigBuffer, 4672 + (i * 10), 2);
                 Array.Copy(BitConverter.GetBytes(Global.FunctionA[i]), 0, Global.ConfigBuffer, 4674 + (i * 10), 2);
@@ -301,9 +301,9 @@ namespace GaldaTo
             }
 
             // The three name fields start 32 bytes apart from 15616.
-            SetNameToBuffer(15616, TbBNDeviceName.Text);
-            SetNameToBuffer(15648, TbBNDescription.Text);
-            SetNameToBuffer(15680, TbBNLocation.Text);
+            SetNameToBuffer(Global.NV_EEPROM_DEVICE_NAME, TbBNDeviceName.Text);
+            SetNameToBuffer(Global.NV_EEPROM_DEVICE_DESCRIPTION, TbBNDescription.Text);
+            SetNameToBuffer(Global.NV_EEPROM_DEVICE_LOCATION, TbBNLocation.Text);
             // Four unsigned 32-bit values fill 15552–15567. UInt32.Parse throws on negative or
             // non-numeric text, and by this point the earlier sections are already written to the
             // buffer.
@@ -313,12 +313,12 @@ namespace GaldaTo
             Array.Copy(BitConverter.GetBytes(UInt32.Parse(TbApduTimeout.Text)), 0, Global.ConfigBuffer, 15564, 4);
             // Point names go every 32 bytes from 15744 up to 22143. Unit codes go as 2-byte words
             // from 22144 up to 22543.
-            for (int i = 0; i < 200; i++)
+            for (int i = 0; i < Global.NUMBER_POINTS; i++)
             {
                 // Unlike the earlier reads, this uses Cells[...].Value, so an empty cell gives
                 // null and ToString throws NullReferenceException.
-                SetStringToBuffer(15744 + (i * 32), TableBNPoints.Rows[i].Cells[2].Value.ToString());
-                Array.Copy(BitConverter.GetBytes(unitName2Code(TableBNPoints.Rows[i].Cells[3].Value.ToString())), 0, Global.ConfigBuffer, 22144 + (i * 2), 2);
+                SetStringToBuffer(Global.NV_EEPROM_NAME_AV0 + (i * Global.NV_EEPROM_NAME_SIZE), TableBNPoints.Rows[i].Cells[2].Value.ToString());
+                Array.Copy(BitConverter.GetBytes(unitName2Code(TableBNPoints.Rows[i].Cells[3].Value.ToString())), 0, Global.ConfigBuffer, Global.NV_EEPROM_UNIT_AV0 + (i * 2), 2);
             }
         }
     }

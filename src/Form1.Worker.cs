@@ -456,12 +456,12 @@ namespace GaldaTo
                         message.Add(package_number);
                         message.Add((Byte)(0xff - package_number));
                         serialPort1.Write(message.ToArray(), 0, 3);
-                        // Waits up to one second, and stops early once more than 1024 bytes are
-                        // waiting.
+                        // Waits up to one second, and stops early once more than BUFFER_SIZE bytes
+                        // are waiting.
                         for (i = 0; i < 10; i++)
                         {
                             System.Threading.Thread.Sleep(100);
-                            if (serialPort1.BytesToRead > 1024)
+                            if (serialPort1.BytesToRead > BUFFER_SIZE)
                                 i = 10;
                         }
                         Global.GlobalStatus += ".";

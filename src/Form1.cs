@@ -79,7 +79,7 @@ namespace GaldaTo
 
             // The table must hold at least 200 rows with a non-null value in column 1, or the loop
             // throws.
-            for (int i = 0; i < 200; i++)
+            for (int i = 0; i < Global.NUMBER_POINTS; i++)
             {
                 string ObjectType = TableBNPoints.Rows[i].Cells[1].Value.ToString().Substring(0, 2);
                 for (int j = 0; j < Local_BACnet_PointType.Length; j++)
@@ -102,7 +102,7 @@ namespace GaldaTo
         {
             // This always decodes exactly 30 bytes, so unused bytes come back as '\0' characters
             // in the string. Callers that need the bare text must trim them.
-            return Encoding.UTF8.GetString(Global.ConfigBuffer, BufferIndex, 30);
+            return Encoding.UTF8.GetString(Global.ConfigBuffer, BufferIndex, Global.TEXT_CHAR_SIZE);
         }
 
         /// <summary>
@@ -112,12 +112,12 @@ namespace GaldaTo
         {
             // Characters are dropped from the end until the UTF-8 bytes fit the 30-byte slot, and
             // the zero fill starts after the last byte written.
-            while (Encoding.UTF8.GetByteCount(strInput) > 30)
+            while (Encoding.UTF8.GetByteCount(strInput) > Global.TEXT_CHAR_SIZE)
                 strInput = strInput.Substring(0, strInput.Length - 1);
-            if (strInput.Length < 30)
+            if (strInput.Length < Global.TEXT_CHAR_SIZE)
             {
                 int count = Encoding.UTF8.GetBytes(strInput, 0, strInput.Length, Global.ConfigBuffer, BufferIndex);
-                for (int i = count; i < 30; i++)
+                for (int i = count; i < Global.TEXT_CHAR_SIZE; i++)
                 {
                     Global.ConfigBuffer[BufferIndex + i] = 0;
                 }
@@ -125,7 +125,7 @@ namespace GaldaTo
             else
             {
                 // A string of 30 one-byte characters fills the slot with no zero terminator.
-                Encoding.UTF8.GetBytes(strInput, 0, 30, Global.ConfigBuffer, BufferIndex);
+                Encoding.UTF8.GetBytes(strInput, 0, Global.TEXT_CHAR_SIZE, Global.ConfigBuffer, BufferIndex);
             }
         }
 
@@ -152,7 +152,7 @@ namespace GaldaTo
         {
             // This reads the length byte written by SetNameToBuffer. A stale or random length
             // reads whatever bytes follow.
-            return Encoding.UTF8.GetString(Global.ConfigBuffer, BufferIndex + 2, (int)Global.ConfigBuffer[BufferIndex]);
+            return Encoding.UTF8.GetString(Global.ConfigBuffer, BufferIndex + 2, Global.ConfigBuffer[BufferIndex]);
         }
 
         /// <summary>
@@ -217,18 +217,18 @@ namespace GaldaTo
                 int index = internalID - 4001;
                 // Each AV name takes a 32-byte slot starting at 0x3D80. For example, ID 4003 gives
                 // index 2 and offset 0x3D80 + 64 = 0x3DC0. The name keeps its '\0' padding.
-                result = internalID.ToString() + " - AV" + (index + 1).ToString() + ": " + GetStringFromBuffer(0x3D80 + index * 32);
+                result = internalID.ToString() + " - AV" + (index + 1).ToString() + ": " + GetStringFromBuffer(Global.NV_EEPROM_NAME_AV0 + index * Global.NV_EEPROM_NAME_SIZE);
             }
             else if (internalID >= 4201 && internalID <= 4400) //Analog input
             {
                 int index = internalID - 4201;
                 // An analog input whose name slot is all zeros shows as "T" plus its number, e.g.
                 // ID 4201 shows as "4201 - T1".
-                if (GetStringFromBuffer(0x5840 + index * 32).TrimEnd('\0').Length == 0)
+                if (GetStringFromBuffer(Global.NV_EEPROM_NAME_VAR0 + index * Global.NV_EEPROM_NAME_SIZE).TrimEnd('\0').Length == 0)
                 {
                     result = internalID.ToString() + " - T" + (index + 1).ToString();
                 }
-                else { result = internalID.ToString() + " - " + GetStringFromBuffer(0x5840 + index * 32); }
+                else { result = internalID.ToString() + " - " + GetStringFromBuffer(Global.NV_EEPROM_NAME_VAR0 + index * Global.NV_EEPROM_NAME_SIZE); }
             }
             else if (internalID >= 4401 && internalID <= 4407) //Holding register
             {
@@ -248,7 +248,7 @@ namespace GaldaTo
         {
             string result = internalID.ToString();
             // Only the first 30 rows of functionList are searched.
-            for (int i = 0; i < 30; i++)
+            for (int i = 0; i < Global.NUMBER_FUNCTION_TYPE; i++)
             {
                 if (FunctionData.functionList[i, 0] == internalID.ToString())
                 {
@@ -395,8 +395,7 @@ namespace GaldaTo
             byte[] floatBytes = BitConverter.GetBytes(AfloatNumber);
             // BitConverter follows the machine's byte order. On little-endian Windows, position 0
             // gives the low 16 bits and position 1 gives the high 16 bits.
-            ushort TmpTwoBytes = BitConverter.ToUInt16(floatBytes, Position * 2);
-            return TmpTwoBytes;
+            return BitConverter.ToUInt16(floatBytes, Position * 2);
         }
 
         /// <summary>
@@ -407,7 +406,7 @@ namespace GaldaTo
             // This is the reverse of GetUInt16FromFloat: Number1 is the low word and Number2 is
             // the high word.
             byte[] tmp1 = BitConverter.GetBytes(Number1), tmp2 = BitConverter.GetBytes(Number2), tmp = { tmp1[0], tmp1[1], tmp2[0], tmp2[1] };
-            return (float)BitConverter.ToSingle(tmp, 0);
+            return BitConverter.ToSingle(tmp, 0);
         }
 
         /// <summary>
@@ -642,13 +641,11 @@ namespace GaldaTo
 
         private byte[] float2byte(float inputFloat)
         {
-            byte[] floatBytes = BitConverter.GetBytes(inputFloat);
-            return floatBytes;
+            return BitConverter.GetBytes(inputFloat);
         }
         private float byte2float(byte[] testByte, int index)
         {
-            float tmp = BitConverter.ToSingle(testByte, index);
-            return tmp;
+            return BitConverter.ToSingle(testByte, index);
         }
     }
 }

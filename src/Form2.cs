@@ -46,7 +46,7 @@ namespace GaldaTo
             }
 
             // UI block i starts at row i*7. For example, input 3 uses rows 21-27.
-            for (int i = 0; i < 28; i++)
+            for (int i = 0; i < Global.NUMBER_UI; i++)
             {
                 configData.Rows[i * 7].Cells[2].Value = Global.ui_min_input[i].ToString();
                 configData.Rows[i * 7 + 1].Cells[2].Value = Global.ui_max_input[i].ToString();
@@ -58,12 +58,12 @@ namespace GaldaTo
             }
             // Channel modes come straight after the last UI block, which ends at row 28*7 - 1 =
             // 195.
-            for (int i = 0; i < 12; i++)
+            for (int i = 0; i < Global.NUMBER_CHANNEL; i++)
             {
                 configData.Rows[(i) + 196].Cells[2].Value = Global.channel_mode[i].ToString();
             }
             // DO block i starts at row 208 + i*10. For example, DO 2 uses rows 228-237.
-            for (int i = 0; i < 22; i++)
+            for (int i = 0; i < Global.NUMBER_DO; i++)
             {
                 configData.Rows[(i * 10) + 208].Cells[2].Value = Global.DO_Override_Enable[i].ToString();
                 configData.Rows[(i * 10) + 209].Cells[2].Value = Global.DO_Override_Value[i].ToString();
@@ -78,7 +78,7 @@ namespace GaldaTo
             }
             // AO block i starts at row 428 + i*14. That offset is 208 + 22*10, the row just past
             // the DO blocks.
-            for (int i = 0; i < 20; i++)
+            for (int i = 0; i < Global.NUMBER_UO; i++)
             {
                 configData.Rows[(i * 14) + 428].Cells[2].Value = Global.AO_SetPoint[i].ToString();
                 configData.Rows[(i * 14) + 429].Cells[2].Value = Global.AO_P[i].ToString();
@@ -97,7 +97,7 @@ namespace GaldaTo
             }
             // Schedule block i starts at row 708 + i*3. The last block ends at 708 + 8*3 - 1 =
             // 731, the final config row.
-            for (int i = 0; i < 8; i++)
+            for (int i = 0; i < Global.NUMBER_SCHEDULE; i++)
             {
                 configData.Rows[(i * 3) + 708].Cells[2].Value = Global.schedule_24h_start[i].ToString();
                 configData.Rows[(i * 3) + 709].Cells[2].Value = Global.schedule_24h_stop[i].ToString();
@@ -126,11 +126,11 @@ namespace GaldaTo
             // Point rows get Internal IDs 4001-4200 and read HoldingVariable[0..199]. Each name
             // sits in a 32-byte slot of ConfigBuffer starting at 15744, so AV1 is read at 15744
             // and AV2 at 15776.
-            for (int i = 0; i < 200; i++)
+            for (int i = 0; i < Global.NUMBER_POINTS; i++)
             {
                 MyRow = new string[4];
                 MyRow[0] = (i + 4001).ToString();
-                MyRow[1] = "AV" + (i + 1).ToString() + ": " + GetStringFromBuffer(15744 + i * 32);
+                MyRow[1] = "AV" + (i + 1).ToString() + ": " + GetStringFromBuffer(Global.NV_EEPROM_NAME_AV0 + i * Global.NV_EEPROM_NAME_SIZE);
                 MyRow[2] = UnitData.HoldingVariable[i];
                 MyRow[3] = "Read/Write";
                 pointData.Rows.Add(MyRow);
@@ -139,12 +139,12 @@ namespace GaldaTo
             // are 32 bytes from 22592, and default floats are 4 bytes from 14720. For example, row
             // 5 uses name offset 22752 and value offset 14740. The edit handlers write back to
             // these same offsets.
-            for (int i = 0; i < 200; i++)
+            for (int i = 0; i < Global.NUMBER_TEMP_POINT; i++)
             {
                 MyRow = new string[5];
                 MyRow[0] = (i + 4201).ToString();
-                MyRow[1] = GetStringFromBuffer(22592 + i * 32);
-                MyRow[2] = byte2float(Global.ConfigBuffer, (14720 + i * 4)).ToString();
+                MyRow[1] = GetStringFromBuffer(Global.NV_EEPROM_NAME_VAR0 + i * Global.NV_EEPROM_NAME_SIZE);
+                MyRow[2] = byte2float(Global.ConfigBuffer, (Global.NV_EEPROM_TEMP_POINT0 + i * 4)).ToString();
                 MyRow[3] = UnitData.HoldingVariable[i + 200];
                 MyRow[4] = "Read/Write";
                 tempData.Rows.Add(MyRow);
@@ -159,7 +159,7 @@ namespace GaldaTo
                 MyRow[3] = "Read/Write";
                 remotePointData.Rows.Add(MyRow);
             }
-            for (int i = 0; i < 200; i++)
+            for (int i = 0; i < Global.NUMBER_POINTS; i++)
             {
                 remotePointData.Rows[i * 7].Cells[2].Value = Global.pointAddress[i].ToString();
                 remotePointData.Rows[i * 7 + 1].Cells[2].Value = Global.pointRegRemoteType[i].ToString();
@@ -226,7 +226,7 @@ namespace GaldaTo
         /// </summary>
         string GetStringFromBuffer(int BufferIndex)
         {
-            return (Encoding.UTF8.GetString(Global.ConfigBuffer, BufferIndex, 30));
+            return (Encoding.UTF8.GetString(Global.ConfigBuffer, BufferIndex, Global.TEXT_CHAR_SIZE));
         }
         /// <summary>
         /// Clears the 30 bytes at BufferIndex, then encodes there as many characters of strInput
@@ -234,13 +234,13 @@ namespace GaldaTo
         /// </summary>
         void SetStringToBuffer(int BufferIndex, string strInput)
         {
-            Array.Clear(Global.ConfigBuffer, BufferIndex, 30);
-            while (Encoding.UTF8.GetByteCount(strInput) > 30)
+            Array.Clear(Global.ConfigBuffer, BufferIndex, Global.TEXT_CHAR_SIZE);
+            while (Encoding.UTF8.GetByteCount(strInput) > Global.TEXT_CHAR_SIZE)
                 strInput = strInput.Substring(0, strInput.Length - 1);
-            if (strInput.Length < 30)
+            if (strInput.Length < Global.TEXT_CHAR_SIZE)
                 Encoding.UTF8.GetBytes(strInput, 0, strInput.Length, Global.ConfigBuffer, BufferIndex);
             else
-                Encoding.UTF8.GetBytes(strInput, 0, 30, Global.ConfigBuffer, BufferIndex);
+                Encoding.UTF8.GetBytes(strInput, 0, Global.TEXT_CHAR_SIZE, Global.ConfigBuffer, BufferIndex);
         }
         #endregion
         #region Button Close / Cancel / Clear
@@ -275,7 +275,7 @@ namespace GaldaTo
                         // the editor's text comes back over the new name.
                         tempData.EndEdit();
                         tempData.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = "T" + (e.RowIndex + 1).ToString() + ": " + myForm3.SelectedText;
-                        SetStringToBuffer(22592 + e.RowIndex * 32, myForm3.SelectedText);
+                        SetStringToBuffer(Global.NV_EEPROM_NAME_VAR0 + e.RowIndex * Global.NV_EEPROM_NAME_SIZE, myForm3.SelectedText);
                     }
                 }
             }
@@ -293,7 +293,7 @@ namespace GaldaTo
                         tempData.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = myForm3.SelectedValue.ToString();
                         // Overwrites the 4 bytes at 14720 + row*4, the same place Form2_Load read
                         // the default value from.
-                        Array.Copy(float2byte(myForm3.SelectedValue), 0, Global.ConfigBuffer, 14720 + e.RowIndex * 4, 4);
+                        Array.Copy(float2byte(myForm3.SelectedValue), 0, Global.ConfigBuffer, Global.NV_EEPROM_TEMP_POINT0 + e.RowIndex * 4, 4);
                     }
                 }
             }
@@ -435,7 +435,7 @@ namespace GaldaTo
         {
             if (e.ColumnIndex == 1)
             {
-                SetStringToBuffer(22592 + e.RowIndex * 32, WithoutTempPrefix(e.RowIndex, tempData.Rows[e.RowIndex].Cells[e.ColumnIndex].Value.ToString()));
+                SetStringToBuffer(Global.NV_EEPROM_NAME_VAR0 + e.RowIndex * Global.NV_EEPROM_NAME_SIZE, WithoutTempPrefix(e.RowIndex, tempData.Rows[e.RowIndex].Cells[e.ColumnIndex].Value.ToString()));
             }
         }
 
