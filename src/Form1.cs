@@ -111,21 +111,14 @@ namespace GaldaTo
         private void SetStringToBuffer(int BufferIndex, string strInput)
         {
             // Characters are dropped from the end until the UTF-8 bytes fit the 30-byte slot, and
-            // the zero fill starts after the last byte written.
+            // the zero fill starts after the last byte written, so 30 bytes of text have no zero
+            // terminator.
             while (Encoding.UTF8.GetByteCount(strInput) > Global.TEXT_CHAR_SIZE)
                 strInput = strInput.Substring(0, strInput.Length - 1);
-            if (strInput.Length < Global.TEXT_CHAR_SIZE)
+            int count = Encoding.UTF8.GetBytes(strInput, 0, strInput.Length, Global.ConfigBuffer, BufferIndex);
+            for (int i = count; i < Global.TEXT_CHAR_SIZE; i++)
             {
-                int count = Encoding.UTF8.GetBytes(strInput, 0, strInput.Length, Global.ConfigBuffer, BufferIndex);
-                for (int i = count; i < Global.TEXT_CHAR_SIZE; i++)
-                {
-                    Global.ConfigBuffer[BufferIndex + i] = 0;
-                }
-            }
-            else
-            {
-                // A string of 30 one-byte characters fills the slot with no zero terminator.
-                Encoding.UTF8.GetBytes(strInput, 0, Global.TEXT_CHAR_SIZE, Global.ConfigBuffer, BufferIndex);
+                Global.ConfigBuffer[BufferIndex + i] = 0;
             }
         }
 
@@ -136,10 +129,11 @@ namespace GaldaTo
         {
             // Layout is a length byte, a zero byte, then the text. A name of 28 UTF-8 bytes or more
             // is not written at all, so the old bytes in the slot stay.
-            if (Encoding.UTF8.GetByteCount(strInput) < 28)
+            int count = Encoding.UTF8.GetByteCount(strInput);
+            if (count < 28)
             {
                 // The byte count, as GetNameFromBuffer reads it back.
-                Global.ConfigBuffer[BufferIndex] = (byte)Encoding.UTF8.GetByteCount(strInput);
+                Global.ConfigBuffer[BufferIndex] = (byte)count;
                 Global.ConfigBuffer[BufferIndex + 1] = 0;
                 Encoding.UTF8.GetBytes(strInput, 0, strInput.Length, Global.ConfigBuffer, BufferIndex + 2);
             }

@@ -237,10 +237,7 @@ namespace GaldaTo
             Array.Clear(Global.ConfigBuffer, BufferIndex, Global.TEXT_CHAR_SIZE);
             while (Encoding.UTF8.GetByteCount(strInput) > Global.TEXT_CHAR_SIZE)
                 strInput = strInput.Substring(0, strInput.Length - 1);
-            if (strInput.Length < Global.TEXT_CHAR_SIZE)
-                Encoding.UTF8.GetBytes(strInput, 0, strInput.Length, Global.ConfigBuffer, BufferIndex);
-            else
-                Encoding.UTF8.GetBytes(strInput, 0, Global.TEXT_CHAR_SIZE, Global.ConfigBuffer, BufferIndex);
+            Encoding.UTF8.GetBytes(strInput, 0, strInput.Length, Global.ConfigBuffer, BufferIndex);
         }
         #endregion
         #region Button Close / Cancel / Clear
